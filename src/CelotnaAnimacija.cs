@@ -1,0 +1,210 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Plays the full scripted command animation once per click, driving the walk, bucket, climb and
+/// wash scripts at fixed times.
+/// </summary>
+public class CelotnaAnimacija : MonoBehaviour
+{
+    private GameObject TerminalRef;
+    private TerminalHandler skripta;
+    private GameObject MiljenjeRef;
+    private Milimose skripta1;
+    Animator anim;
+    public bool HojaL;
+    public bool HojaV;
+    public bool Plezanje;
+    private GameObject UmivanjeRef;
+    private UmivamoSe skripta2;
+    private GameObject hojaVedroRef;
+    private HojazVedrom skripta4;
+    private GameObject PlezainKrtaciRef;
+    private PlezamoInKrtacimo skripta3;
+    private GameObject HojaLestevRef;
+    private LestevInHoja skripta5;
+    private GameObject PlezanjeRef;
+    private Plezamo skripta6;
+    public bool alijelahkopritisnim;
+
+    private SpriteRenderer zacHojaLrend;
+    private GameObject HojaZLref;
+
+    private SpriteRenderer Plezamorend;
+    private GameObject Plezamoref;
+
+    private SpriteRenderer zacHojaVrend;
+    private GameObject HojaZVref;
+
+    private SpriteRenderer zacNazajVrend;
+    private GameObject HojaNazajVref;
+
+    private SpriteRenderer CistSlonrend;
+    /// <summary>
+    /// UmazanSlon and Miljenje point to the same scene object, UmazanMiljenje, as do
+    /// HojaZL/HojaLestev, HojaZV/vedroinpunca and Plezamo/PuncaPleza.
+    /// </summary>
+    private GameObject CistSlonref; private SpriteRenderer UmazanSlonrend;
+
+    private GameObject UmazanSlonref;
+
+    private SpriteRenderer UmivanjeSlonrend;
+    private GameObject UmivanjeSlonref;
+
+    private SpriteRenderer Programrend;
+    private GameObject Programref;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        anim = GetComponent<Animator>();
+        HojaLestevRef = GameObject.Find("HojaLestev");
+        skripta5 = HojaLestevRef.GetComponent<LestevInHoja>();
+        hojaVedroRef = GameObject.Find("vedroinpunca");
+        skripta4 = hojaVedroRef.GetComponent<HojazVedrom>();
+        PlezanjeRef = GameObject.Find("PuncaPleza");
+        skripta6 = PlezanjeRef.GetComponent<Plezamo>();
+        MiljenjeRef = GameObject.Find("UmazanMiljenje");
+        skripta1 = MiljenjeRef.GetComponent<Milimose>();
+        UmivanjeRef = GameObject.Find("SloninMilo");
+        skripta2 = UmivanjeRef.GetComponent<UmivamoSe>();
+        alijelahkopritisnim = true;
+
+        HojaZLref = GameObject.Find("HojaLestev");
+        zacHojaLrend = HojaZLref.GetComponent<SpriteRenderer>();
+        HojaZVref = GameObject.Find("vedroinpunca");
+        zacHojaVrend = HojaZVref.GetComponent<SpriteRenderer>();
+        HojaNazajVref = GameObject.Find("NazajVedroHoja");
+        zacNazajVrend = HojaNazajVref.GetComponent<SpriteRenderer>();
+        Plezamoref = GameObject.Find("PuncaPleza");
+        Plezamorend = Plezamoref.GetComponent<SpriteRenderer>();
+        CistSlonref = GameObject.Find("cistSlon");
+        CistSlonrend = CistSlonref.GetComponent<SpriteRenderer>();
+        UmazanSlonref = GameObject.Find("UmazanMiljenje");
+        UmazanSlonrend = UmazanSlonref.GetComponent<SpriteRenderer>();
+        UmivanjeSlonref = GameObject.Find("SloninMilo");
+        UmivanjeSlonrend = UmivanjeSlonref.GetComponent<SpriteRenderer>();
+        Programref = GameObject.Find("napisi_svoj");
+        Programrend = Programref.GetComponent<SpriteRenderer>();
+
+        HojaL = true;
+        HojaV = true;
+        Plezanje = true;
+        // Tocke.CanDragUkaz is shared, static state; it is set true here at Start and cleared for
+        // the whole run of the animation.
+        Tocke.CanDragUkaz = true;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    private void OnMouseDown()
+    {
+        // The CanDragUkaz gate stops a second click from starting an overlapping run of the
+        // coroutine.
+        if(Tocke.CanDragUkaz == true) 
+        {
+            Tocke.CanDragUkaz = false;
+            HojaL = true;
+            HojaV = true;
+            Plezanje = true;
+            skripta6.PejdNazaj = false;
+            alijelahkopritisnim = false;
+            // Resets every stage sprite to its starting order, with only the dirty elephant
+            // showing at order 3, so that a run begins from the same picture each time.
+            zacHojaLrend.sortingOrder = 0;
+            zacHojaVrend.sortingOrder = 0;
+            zacNazajVrend.sortingOrder = 0;
+            CistSlonrend.sortingOrder = 0;
+            UmazanSlonrend.sortingOrder = 3;
+            UmivanjeSlonrend.sortingOrder = 0;
+            StartCoroutine("Animacija");
+        }
+
+    }
+    /// <summary>
+    /// Each step relies on the wait before it matching the length of the previous child animation;
+    /// changing one delay shifts all the steps after it. The whole run takes about 51 s.
+    /// </summary>
+    IEnumerator Animacija()
+    {
+        //animacija besede HOJA
+        HojaL = false;
+        // The bucket walk is stopped before the ladder walk starts, so that two walks never move
+        // at once.
+        skripta4.startMoving = false;
+        yield return new WaitForSeconds(.1f);
+        skripta5.StartAnimation();
+        zacHojaLrend.sortingOrder = 5;
+        skripta5.startMoving1 = true;
+        yield return new WaitForSeconds(11);
+        //animacija besede HOJAZ
+        HojaV = false;
+        yield return new WaitForSeconds(.1f);
+        skripta4.StartAnimation();
+        skripta4.startMoving = true;
+        HojaL = true;
+
+
+        //animacija besede PLEZAMO
+        Plezanje = false;
+        yield return new WaitForSeconds(7);
+        Plezamorend.sortingOrder = 5;
+        skripta6.StartAnimationGorDol();
+        skripta6.startMovingGor = true;
+        HojaV = true;
+
+        //animacija splezi do zgoraj in se umij
+        yield return new WaitForSeconds(7);
+        skripta6.StartAnimationUmivanje();
+
+        //umivaš se
+        yield return new WaitForSeconds(1.5f);
+        // Calls the washing trigger a second time, 1.5 s after the first, while the washing effect
+        // starts alongside it.
+        skripta6.StartAnimationUmivanje();
+        skripta1.PredvajajMiljenje();
+
+        //splezi navzdol
+        yield return new WaitForSeconds(5.5f);
+        skripta6.StartAnimationGorDol();
+        skripta6.startMovingDol = true;
+
+        //HOJA NAZAJ
+        yield return new WaitForSeconds(5f);
+        zacNazajVrend.sortingOrder = 5;
+        // Sets the PejdNazaj flag on the climb script 5 s after the climb down begins.
+        skripta6.PejdNazaj = true;
+        yield return new WaitForSeconds(.1f);
+        Plezamorend.sortingOrder = 0;
+
+        //HOJAZ NAZAJ
+        yield return new WaitForSeconds(7);
+        Plezanje = true;
+        skripta2.PredvajajUmivanje();
+        yield return new WaitForSeconds(4f);
+
+        Programrend.sortingOrder = 10;
+
+        //ANIMACIJA KONČANA
+        yield return new WaitForSeconds(3f);
+        Programrend.sortingOrder = 0;
+        alijelahkopritisnim = true;
+        skripta6.PejdNazaj = false;
+        zacHojaLrend.sortingOrder = 0;
+        zacHojaVrend.sortingOrder = 0;
+        zacNazajVrend.sortingOrder = 0;
+        CistSlonrend.sortingOrder = 0;
+        UmazanSlonrend.sortingOrder = 3;
+        UmivanjeSlonrend.sortingOrder = 0;
+        // Opens the CanDragUkaz gate for a new run only after the stage has been put back to its
+        // starting state.
+        Tocke.CanDragUkaz = true;
+
+
+    }
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class ZbrisiNavodSlon : MonoBehaviour
+{
+    private GameObject Navodiloref;
+    private NavodilaSonGumb skripta;
+    private SpriteRenderer Navodilarend;
+    private GameObject Navodilaref;
+
+    void Start()
+    {
+
+        Navodiloref = GameObject.Find("NavodilaSlon");
+        skripta = Navodiloref.GetComponent<NavodilaSonGumb>();
+        Navodilaref = GameObject.Find("navodila_slonN");
+        Navodilarend = Navodilaref.GetComponent<SpriteRenderer>();
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+
+    void OnMouseDown()
+    {
+        // The elephant instructions close only once LahkoNavod allows it; otherwise the click does
+        // nothing.
+        if (skripta.LahkoNavod)
+        {
+            Navodilarend.sortingOrder = 0;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class cevlji : MonoBehaviour
+{
+    public bool check_cevli;
+    hlace skripta2;
+    public GameObject hlaceobjekt;
+    SpriteRenderer rend;
+    GameObject navodCref;
+
+    SpriteRenderer rend1;
+    GameObject navodZref;
+
+    void Start()
+    {
+        check_cevli = false;
+
+        skripta2 = hlaceobjekt.GetComponent<hlace>();
+        Debug.Log(skripta2.check_hlace);
+
+        navodCref = GameObject.Find("3");
+        rend = navodCref.GetComponent<SpriteRenderer>();
+
+        navodZref = GameObject.Find("4a");
+        rend1 = navodZref.GetComponent<SpriteRenderer>();
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    void OnMouseDown()
+    {
+        if (skripta2.check_hlace)
+        {
+            transform.position = new Vector2(-1.225f, -3.6f);
+            check_cevli = true;
+            rend.sortingOrder = 0;
+            rend1.sortingOrder = 100;
+        }
+    }
+
+}

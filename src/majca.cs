@@ -1,0 +1,48 @@
+using UnityEngine;
+
+/// <summary>
+/// Shirt step; placing it unlocks the trousers in hlace.
+/// </summary>
+public class majca : MonoBehaviour
+{
+    public bool check_majca;
+    private kopalnica skripta;
+
+    public GameObject aobjekt;
+    private SpriteRenderer rend;
+    private GameObject navodMref;
+    private SpriteRenderer rend1;
+    private GameObject navodHref;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        check_majca = false;
+        skripta = aobjekt.GetComponent<kopalnica>();
+        navodMref = GameObject.Find("1");
+        rend = navodMref.GetComponent<SpriteRenderer>();
+        navodHref = GameObject.Find("2");
+        rend1 = navodHref.GetComponent<SpriteRenderer>();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+
+    // spremljanje dogodkov s tipk 
+    void OnMouseDown()
+    {
+        // Only works after the bathroom instructions have been closed.
+        if(skripta.check_navodilo == true)
+        {
+            // Fixed world position where the shirt sits on the character.
+            transform.position = new Vector2(-1.21f,0f);
+            check_majca = true;
+            rend.sortingOrder = 0; //majica se spusti 
+            rend1.sortingOrder = 100; //hlače se pojavijo
+        }
+       
+    }
+}
