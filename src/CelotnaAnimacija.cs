@@ -21,7 +21,7 @@ public class CelotnaAnimacija : MonoBehaviour
     private GameObject hojaVedroRef;
     private HojazVedrom skripta4;
     private GameObject PlezainKrtaciRef;
-    private PlezamoInKrtacimo skripta3;
+    private Plezamo skripta3;
     private GameObject HojaLestevRef;
     private LestevInHoja skripta5;
     private GameObject PlezanjeRef;

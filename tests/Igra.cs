@@ -1,0 +1,33 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+// Tests touch one global scene: no parallel runs.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Plays a scene as the program does: starts it, types the commands, and returns what was printed.
+/// </summary>
+public static class Igra
+{
+    public static string Igraj(int scena, params string[] ukazi)
+    {
+        Tocke.PointsPanda = Tocke.PointsSlon = Tocke.PointsZirafa = Tocke.PointsZelva = Tocke.PointsTiger = 0;
+        Tocke.Nazaj = false;
+        Tocke.Kopalnica = true;
+        Tocke.CanDragUkaz = true;
+        StringWriter izpis = new StringWriter();
+        Predvajalnik p = new Predvajalnik(izpis);
+        p.Zacni(scena);
+        foreach (string ukaz in ukazi) p.Izvedi(ukaz);
+        return izpis.ToString();
+    }
+
+    // The lines of the last `stanje`.
+    public static string[] Stanje(string izpis)
+    {
+        string[] vrstice = izpis.Replace("\r", "").Split('\n');
+        int zacetek = Enumerable.Range(0, vrstice.Length).Last(i => vrstice[i].StartsWith("tocke ")) - 1;
+        return vrstice.Skip(zacetek).TakeWhile(v => v.Length > 0).ToArray();
+    }
+}
