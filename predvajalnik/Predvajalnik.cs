@@ -144,6 +144,6 @@ public class Predvajalnik
 
     private static string Stevilo(float x)
     {
-        return x.ToString("0.##", CultureInfo.InvariantCulture);
+        return x.ToString("0.###", CultureInfo.InvariantCulture);
     }
 }

@@ -17,6 +17,8 @@ public static class Sceni
     private static readonly Dictionary<int, Action> graditelji = new Dictionary<int, Action>
     {
         [0] = Zacetek,
+        [3] = Umivanjezob,
+        [5] = Kopalnica,
         [11] = Spalnica,
     };
 
@@ -47,6 +49,14 @@ public static class Sceni
         return g.AddComponent<T>();
     }
 
+    // An object with a blank sprite and an Animator.
+    private static GameObject Animiran(string ime, int red = 1, float x = 0, float y = 0, string oznaka = "Untagged")
+    {
+        GameObject g = Predmet(ime, red, x, y, oznaka);
+        g.AddComponent<Animator>();
+        return g;
+    }
+
     private static void Zacetek()
     {
         Na<Zacniigro>("Zacniigro", 1);
@@ -61,5 +71,46 @@ public static class Sceni
         Na<navodilo>("navodilo", 1);
         Na<KoncajIgroSpalnica>("KoncajIgroSpalnica", 1);
         Na<muzika>("muzika", 0, 0, 0, "muzika2");
+    }
+
+    private static void Kopalnica()
+    {
+        GameObject navodila = Predmet("Navodila", 1);
+        GameObject plosca = Predmet("navodilo_kopalnica", 1);
+        plosca.transform.SetParent(navodila.transform);
+        Predmet("navod_kopalnica", 1).transform.SetParent(navodila.transform);
+        Predmet("navod");
+        foreach (string oblacek in new[] { "1", "2", "3", "4a" }) Predmet(oblacek);
+        GameObject kopalnica = Na<kopalnica>("kopalnica", 1).gameObject;
+        Na<gumb_ugasne_navodilaKopalnica>("navod_kopalnica");
+        Na<NavodilaHandlerKopalnica>("Navodila").SeznamNavodil = new[] { plosca };
+        Na<NavodilaKopalnica>("NavodilaKopalnica", 1);
+        majca majca = Na<majca>("majca", 1, 5, 2);
+        majca.aobjekt = kopalnica;
+        hlace hlace = Na<hlace>("hlace", 1, 5, 0);
+        hlace.majcaobjekt = majca.gameObject;
+        cevlji cevlji = Na<cevlji>("cevlji", 1, 5, -2);
+        cevlji.hlaceobjekt = hlace.gameObject;
+        zobna1 zobna = Na<zobna1>("zobna1", 1, 5, -4);
+        zobna.majcaobjekt = majca.gameObject;
+        zobna.hlaceobjekt = hlace.gameObject;
+        zobna.cevljiobjekt = cevlji.gameObject;
+        oblaki_navodila oblaki = Na<oblaki_navodila>("oblaki_navodila");
+        oblaki.majcaobjekt = majca.gameObject;
+        oblaki.hlaceobjekt = hlace.gameObject;
+        oblaki.cevljiobjekt = cevlji.gameObject;
+        oblaki.zobnaobjkt = zobna.gameObject;
+        bo bo = Na<bo>("bo");
+        bo.col1 = Predmet("col1", 1);
+        bo.col2 = Predmet("col2", 1);
+        bo.col3 = Predmet("col3", 1);
+        Na<KoncajIgroKopalnica>("KoncajIgroKopalnica", 1);
+    }
+
+    private static void Umivanjezob()
+    {
+        Animiran("trajanjeZob");
+        Na<trajanjeZob>("trajanjeZob");
+        Na<KonecIgreZobi>("KonecIgreZobi", 1);
     }
 }
