@@ -17,8 +17,11 @@ public static class Sceni
     private static readonly Dictionary<int, Action> graditelji = new Dictionary<int, Action>
     {
         [0] = Zacetek,
+        [1] = Zemljevid,
         [3] = Umivanjezob,
+        [4] = Lik,
         [5] = Kopalnica,
+        [10] = Gumbi,
         [11] = Spalnica,
     };
 
@@ -55,6 +58,28 @@ public static class Sceni
         GameObject g = Predmet(ime, red, x, y, oznaka);
         g.AddComponent<Animator>();
         return g;
+    }
+
+    // The player: tagged Player, with a body, an Animator and a collider.
+    private static GameObject Igralec(string ime)
+    {
+        GameObject g = Animiran(ime, 1, 0, 0, "Player");
+        g.AddComponent<Rigidbody2D>();
+        g.AddComponent<Collider2D>();
+        return g;
+    }
+
+    // The instruction panels ime0, ime1, ... as children of Navodila.
+    private static GameObject[] Plosce(string ime, int koliko)
+    {
+        GameObject navodila = Predmet("Navodila", 1);
+        GameObject[] plosce = new GameObject[koliko];
+        for (int i = 0; i < koliko; i++)
+        {
+            plosce[i] = Predmet(ime + i, 1);
+            plosce[i].transform.SetParent(navodila.transform);
+        }
+        return plosce;
     }
 
     private static void Zacetek()
@@ -112,5 +137,47 @@ public static class Sceni
         Animiran("trajanjeZob");
         Na<trajanjeZob>("trajanjeZob");
         Na<KonecIgreZobi>("KonecIgreZobi", 1);
+    }
+
+    private static void Zemljevid()
+    {
+        Igralec("igralec").AddComponent<hoja>();
+        Na<preknovelivele>("preknovelivele", 1);
+        Na<OgrajaSlon>("OgrajaSlon", 1);
+        Na<OgrajaZirafa>("OgrajaZirafa", 1);
+        Na<OgrajaZelva>("OgrajaZelva", 1);
+        Na<OgrajaTiger>("OgrajaTiger", 1);
+        Predmet("UmazanSlon");
+        Na<PrikazUmazanSlon>("PrikazUmazanSlon");
+        Predmet("NarobeZelva");
+        Na<PrikazNarobeZelva>("PrikazNarobeZelva");
+        Na<PozicijaZirafa>("ZirafaPozicija", 1, -3, 1);
+        Predmet("ni_na_voljo");
+        Na<NiGaSeFant>("NiGaSeFant", 1);
+        GameObject[] plosce = Plosce("navodilo_zemljevid", 6);
+        Na<NavodilaHandlerZemljevid>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_skripta_drugo_navodiloZemljevid>("gumb_skripta_drugo_navodiloZemljevid", 1);
+        Na<gumb_ugasne_navodilaZemljevid>("gumb_ugasne_navodilaZemljevid", 1);
+        Na<gumb_zamenja_scenoZemljevid>("gumb_zamenja_scenoZemljevid", 1);
+        Na<KoncajIgroZemljevid>("KoncajIgroZemljevid", 1);
+    }
+
+    private static void Lik()
+    {
+        Igralec("igralec").AddComponent<Playerhandler>();
+        Na<zelvaskripta>("zelvaskripta", 1);
+        Na<KoncajIgro_Lik>("KoncajIgro_Lik", 1);
+    }
+
+    private static void Gumbi()
+    {
+        GameObject[] plosce = Plosce("navodilo_gumbi", 2);
+        Na<NavodilaHandlerGumbi>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_skripta_drugo_navodiloGumbi>("gumb_skripta_drugo_navodiloGumbi", 1);
+        Na<gumb_ugasne_navodilaGumbi>("gumb_ugasne_navodilaGumbi", 1);
+        Na<gumb_zamenja_sceno>("gumb_zamenja_sceno", 1);
+        Na<IzberiLik>("IzberiLik", 1);
+        Igralec("igralec2").AddComponent<skok>();
+        Na<Muska_naprej2>("Muska_naprej2", 0, 0, 0, "music");
     }
 }

@@ -12,10 +12,17 @@ public static class Igra
 {
     public static string Igraj(int scena, params string[] ukazi)
     {
+        return Igraj(() => { }, scena, ukazi);
+    }
+
+    // priprava sets the points and flags a test starts from.
+    public static string Igraj(System.Action priprava, int scena, params string[] ukazi)
+    {
         Tocke.PointsPanda = Tocke.PointsSlon = Tocke.PointsZirafa = Tocke.PointsZelva = Tocke.PointsTiger = 0;
         Tocke.Nazaj = false;
         Tocke.Kopalnica = true;
         Tocke.CanDragUkaz = true;
+        priprava();
         StringWriter izpis = new StringWriter();
         Predvajalnik p = new Predvajalnik(izpis);
         p.Zacni(scena);

@@ -35,5 +35,10 @@ public class ZacetekTest
     {
         string izpis = Igra.Igraj(0, "klik Zacniigro", "cakaj 0.1", "stanje");
         Assert.Contains("ohranjeni: muska_naprej muzika", Igra.Stanje(izpis));
+        // Through the morning to the map and back to the title: muzika goes in scene 3, and the
+        // title's new music copy gives way to the kept one.
+        izpis = Igra.Igraj(0, "klik Zacniigro", "klik navodilo", "cakaj 2", "klik navod_kopalnica", "klik majca", "klik hlace",
+            "klik cevlji", "klik zobna1", "cakaj 5", "klik gumb_zamenja_scenoZemljevid", "cakaj 0.1", "stanje");
+        Assert.Equal(new[] { "scena 0 zacetek", "ohranjeni: muska_naprej" }, new[] { Igra.Stanje(izpis)[0], Igra.Stanje(izpis)[^1] });
     }
 }
