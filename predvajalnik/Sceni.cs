@@ -18,6 +18,7 @@ public static class Sceni
     {
         [0] = Zacetek,
         [1] = Zemljevid,
+        [2] = Klavir,
         [3] = Umivanjezob,
         [4] = Lik,
         [5] = Kopalnica,
@@ -33,6 +34,7 @@ public static class Sceni
     // Prefabs are engine assets: a blank sprite at sortingOrder 1.
     public static void RegistrirajPredloge()
     {
+        foreach (char nota in "ACDEFGH") Igralnik.Predloga("kocka" + nota, Predmet("kocka" + nota, 1));
     }
 
     // An object with a blank sprite drawn at sortingOrder red.
@@ -179,5 +181,31 @@ public static class Sceni
         Na<IzberiLik>("IzberiLik", 1);
         Igralec("igralec2").AddComponent<skok>();
         Na<Muska_naprej2>("Muska_naprej2", 0, 0, 0, "music");
+    }
+
+    private static void Klavir()
+    {
+        Na<tipke>("razporejanjeTipk");
+        Na<Klavir>("nadzorKlavir", 1);
+        foreach (string ime in new[] { "vesela", "napaka", "novLivel", "koncPanda", "pan_toc_zlat", "pan_toc_sreb", "pan_toc_bro", "hvala_pandaP", "navodPan" })
+        {
+            Predmet(ime, ime == "vesela" ? 100 : 0);
+        }
+        foreach (char nota in "ACDEFGH") Predmet("pobarvan" + nota);
+        Na<Atipka>("Atipka", 1);
+        Na<Ctipka>("Ctipka", 1);
+        Na<Dtipka>("Dtipka", 1);
+        Na<Etipka>("Etipka", 1);
+        Na<Ftipka>("Ftipka", 1);
+        Na<Gtipka>("Gtipka", 1);
+        Na<Htipka>("Htipka", 1);
+        Na<KoncPanda>("KoncPanda", 1);
+        Na<NavodilaPanda>("NavodilaPanda", 1);
+        Na<Pnavodilo>("Pnavodilo", 1);
+        GameObject[] plosce = Plosce("navodilo_panda", 2);
+        Na<NavodilaHandlerPanda>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_skripta_drugo_navodiloPanda>("gumb_skripta_drugo_navodiloPanda", 1);
+        Na<gumb_ugasne_navodilaPanda>("gumb_ugasne_navodilaPanda", 1);
+        Na<gumb_zamenja_scenoPanda>("gumb_zamenja_scenoPanda", 1);
     }
 }

@@ -23,10 +23,19 @@ public static class Igra
         Tocke.Kopalnica = true;
         Tocke.CanDragUkaz = true;
         priprava();
-        StringWriter izpis = new StringWriter();
-        Predvajalnik p = new Predvajalnik(izpis);
-        p.Zacni(scena);
-        foreach (string ukaz in ukazi) p.Izvedi(ukaz);
+        izpis = new StringWriter();
+        predvajalnik = new Predvajalnik(izpis);
+        predvajalnik.Zacni(scena);
+        return Naprej(ukazi);
+    }
+
+    private static StringWriter izpis;
+    private static Predvajalnik predvajalnik;
+
+    // Goes on with the game Igraj started; returns all it has printed.
+    public static string Naprej(params string[] ukazi)
+    {
+        foreach (string ukaz in ukazi) predvajalnik.Izvedi(ukaz);
         return izpis.ToString();
     }
 
