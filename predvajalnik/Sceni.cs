@@ -22,6 +22,7 @@ public static class Sceni
         [3] = Umivanjezob,
         [4] = Lik,
         [5] = Kopalnica,
+        [6] = Slon,
         [10] = Gumbi,
         [11] = Spalnica,
     };
@@ -35,6 +36,29 @@ public static class Sceni
     public static void RegistrirajPredloge()
     {
         foreach (char nota in "ACDEFGH") Igralnik.Predloga("kocka" + nota, Predmet("kocka" + nota, 1));
+        // The tiles in a terminal: a click takes one out.
+        foreach (string ploscica in new[] { "ukaz1", "ukaz2", "ukaz3", "ukaz4", "ukaz5", "ukaz6" })
+        {
+            GameObject g = Predmet(ploscica + "Pre", 1);
+            g.AddComponent<Collider2D>();
+            g.AddComponent<OdstraniUkaz>();
+            Igralnik.Predloga(ploscica + "Pre", g);
+        }
+    }
+
+    // The palette tiles ime1..imeN, tagged dropin, each with a collider and the drag script.
+    private static void Ploscice<T>(string ime, int koliko) where T : Component, new()
+    {
+        for (int i = 1; i <= koliko; i++)
+        {
+            Na<T>(ime + i, 1, -10 + 1.5f * i, -4, "dropin").gameObject.AddComponent<Collider2D>();
+        }
+    }
+
+    // Sprites that start hidden.
+    private static void Skriti(params string[] imena)
+    {
+        foreach (string ime in imena) Predmet(ime);
     }
 
     // An object with a blank sprite drawn at sortingOrder red.
@@ -207,5 +231,37 @@ public static class Sceni
         Na<gumb_skripta_drugo_navodiloPanda>("gumb_skripta_drugo_navodiloPanda", 1);
         Na<gumb_ugasne_navodilaPanda>("gumb_ugasne_navodilaPanda", 1);
         Na<gumb_zamenja_scenoPanda>("gumb_zamenja_scenoPanda", 1);
+    }
+
+    private static void Slon()
+    {
+        Predmet("terminalslon", 1, 6, 0).AddComponent<Collider2D>();
+        Na<TerminalHandler>("terminalslon");
+        Skriti("polen_programS", "lestev", "cistSlon", "napisi_svoj", "napaka", "slon_toc_zlat", "slon_toc_sreb", "slon_toc_bron",
+            "hvala_slonP", "predolgS", "namig_to_much", "namig_lestev", "namig_vedro", "namig_lestevgor", "namig_lestevdol",
+            "namig_namili", "namig_spric", "namig_dokje0", "pravilnojedo_1", "pravilnojedo_2", "pravilnojedo_3", "pravilnojedo_4",
+            "pravilnojedo_5", "namig_do6", "navodila_slonN");
+        Ploscice<DragHandler>("ukaz", 6);
+        Animiran("Gumb");
+        Na<GumbPlay>("Gumb");
+        Na<DajMiNamig>("Namig", 1);
+        Animiran("AnimacijaGumb");
+        Na<CelotnaAnimacija>("AnimacijaGumb");
+        Animiran("HojaLestev", 0).AddComponent<LestevInHoja>();
+        Animiran("Hrbet", 0).AddComponent<BrezLestve>();
+        Animiran("vedroinpunca", 0).AddComponent<HojazVedrom>();
+        Animiran("PuncaPleza", 0).AddComponent<Plezamo>();
+        Animiran("UmazanMiljenje", 3).AddComponent<Milimose>();
+        Animiran("SloninMilo", 0).AddComponent<UmivamoSe>();
+        Animiran("NazajVedroHoja", 0).AddComponent<NazajHojaVedro>();
+        Na<Navodila1>("Navodila1");
+        Na<Navodilo2Slon>("navod_slon_2");
+        Na<NavodilaSonGumb>("NavodilaSlon", 1);
+        Na<ZbrisiNavodSlon>("ZbrisiNavodSlon", 1);
+        GameObject[] plosce = Plosce("navodilo_slon", 2);
+        Na<NavodilaHandlerSlon>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_skripta_drugo_navodiloSlon>("gumb_skripta_drugo_navodiloSlon", 1);
+        Na<gumb_ugasne_navodilaSlon>("gumb_ugasne_navodilaSlon", 1);
+        Na<PojdiNaZemljevidSlon>("PojdiNaZemljevidSlon", 1);
     }
 }

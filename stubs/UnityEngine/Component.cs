@@ -2,7 +2,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -63,8 +62,7 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(string methodName)
         {
-            MethodInfo m = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            return StartCoroutine((IEnumerator)m.Invoke(this, null));
+            return StartCoroutine((IEnumerator)Igralnik.Metoda(GetType(), methodName).Invoke(this, null));
         }
 
         // Runs at once up to the first yield, as Unity does; the rest runs in the frames after.

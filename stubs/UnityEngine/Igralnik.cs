@@ -142,7 +142,7 @@ namespace UnityEngine
         // Unity logs a script's exception and goes on with the next script.
         internal static void Poklici(MonoBehaviour mb, string metoda, object vrednost = null)
         {
-            MethodInfo m = mb.GetType().GetMethod(metoda, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            MethodInfo m = Metoda(mb.GetType(), metoda);
             if (m == null || !mb.gameObject.activeInHierarchy) return;
             try
             {
@@ -152,6 +152,18 @@ namespace UnityEngine
             {
                 Debug.Log(e.InnerException);
             }
+        }
+
+        private static readonly Dictionary<(Type, string), MethodInfo> metode = new Dictionary<(Type, string), MethodInfo>();
+
+        internal static MethodInfo Metoda(Type tip, string ime)
+        {
+            if (!metode.TryGetValue((tip, ime), out MethodInfo m))
+            {
+                m = tip.GetMethod(ime, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                metode[(tip, ime)] = m;
+            }
+            return m;
         }
 
         private static List<MonoBehaviour> Aktivni()
