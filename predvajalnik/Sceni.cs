@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -23,6 +24,8 @@ public static class Sceni
         [4] = Lik,
         [5] = Kopalnica,
         [6] = Slon,
+        [7] = Zirafa,
+        [8] = ZirafaTocke,
         [10] = Gumbi,
         [11] = Spalnica,
     };
@@ -37,7 +40,7 @@ public static class Sceni
     {
         foreach (char nota in "ACDEFGH") Igralnik.Predloga("kocka" + nota, Predmet("kocka" + nota, 1));
         // The tiles in a terminal: a click takes one out.
-        foreach (string ploscica in new[] { "ukaz1", "ukaz2", "ukaz3", "ukaz4", "ukaz5", "ukaz6" })
+        foreach (string ploscica in Zaporedje("ukaz", 6).Concat(Zaporedje("zirafa", 6)))
         {
             GameObject g = Predmet(ploscica + "Pre", 1);
             g.AddComponent<Collider2D>();
@@ -53,6 +56,18 @@ public static class Sceni
         {
             Na<T>(ime + i, 1, -10 + 1.5f * i, -4, "dropin").gameObject.AddComponent<Collider2D>();
         }
+    }
+
+    // ime1..imeN
+    private static IEnumerable<string> Zaporedje(string ime, int koliko)
+    {
+        return Enumerable.Range(1, koliko).Select(i => ime + i);
+    }
+
+    // ime0..imeN
+    private static string[] Namigi(string ime, int do_)
+    {
+        return Enumerable.Range(0, do_ + 1).Select(i => ime + i).ToArray();
     }
 
     // Sprites that start hidden.
@@ -263,5 +278,36 @@ public static class Sceni
         Na<gumb_skripta_drugo_navodiloSlon>("gumb_skripta_drugo_navodiloSlon", 1);
         Na<gumb_ugasne_navodilaSlon>("gumb_ugasne_navodilaSlon", 1);
         Na<PojdiNaZemljevidSlon>("PojdiNaZemljevidSlon", 1);
+    }
+
+    private static void Zirafa()
+    {
+        Predmet("terminalzirafa", 1, 6, 0).AddComponent<Collider2D>();
+        Na<TerminalHandlerZirafa>("terminalzirafa");
+        Skriti("polen_program", "napaka_zirafa", "predolg", "namig_1", "namig_2", "namig_5", "namig_desno", "namig_levo", "namig_zirafa",
+            "navodila_zirafa");
+        Skriti(Namigi("namig_do", 25));
+        Ploscice<DragHandlerZirafa>("zirafa", 6);
+        Na<GumbPlayZ>("ProgramskiDel", 1);
+        Na<namigiZirafa>("NamigiZirafa", 1);
+        Animiran("PuncaDesno", 5).AddComponent<HojaLevoDesnoZ>();
+        Animiran("PuncaDol", 0).AddComponent<HojaNaprejZ>();
+        Animiran("PuncaGor", 0).AddComponent<ZHojaGor>();
+        Animiran("NaprejZirafa", 0).AddComponent<ZirafaGorHoja>();
+        Animiran("Zavezana", 0).AddComponent<ZirafaHojaDesno>();
+        Predmet("Nezavezana", 4);
+        Animiran("ZavezanaZHoja", 0).AddComponent<ZavezanaZHoja>();
+        Animiran("Desnohoja", 0).AddComponent<Desnohoja>();
+        Na<ZirafaNavodilaVelika>("ZirafaNavodilaVelika", 1);
+        Na<ZapriNavodilo>("ZapriNavodilo", 1);
+        GameObject[] plosce = Plosce("navodilo_zirafa", 2);
+        Na<NavodilaHandlerZirafa>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_ugasne_navodilaZirafa>("gumb_ugasne_navodilaZirafa", 1);
+    }
+
+    private static void ZirafaTocke()
+    {
+        Skriti("hvala_zirafaP", "namig_to_much", "ziraf_toc_bron", "ziraf_toc_sreb", "ziraf_toc_zlat");
+        Na<PrikazTockZirafa>("PrikazTockZirafa");
     }
 }
