@@ -28,6 +28,7 @@ public static class Sceni
         [8] = ZirafaTocke,
         [10] = Gumbi,
         [11] = Spalnica,
+        [12] = Zelva,
     };
 
     public static void Gradi(int indeks)
@@ -40,7 +41,7 @@ public static class Sceni
     {
         foreach (char nota in "ACDEFGH") Igralnik.Predloga("kocka" + nota, Predmet("kocka" + nota, 1));
         // The tiles in a terminal: a click takes one out.
-        foreach (string ploscica in Zaporedje("ukaz", 6).Concat(Zaporedje("zirafa", 6)))
+        foreach (string ploscica in Zaporedje("ukaz", 6).Concat(Zaporedje("zirafa", 6)).Concat(Zaporedje("zelva", 7)))
         {
             GameObject g = Predmet(ploscica + "Pre", 1);
             g.AddComponent<Collider2D>();
@@ -309,5 +310,29 @@ public static class Sceni
     {
         Skriti("hvala_zirafaP", "namig_to_much", "ziraf_toc_bron", "ziraf_toc_sreb", "ziraf_toc_zlat");
         Na<PrikazTockZirafa>("PrikazTockZirafa");
+    }
+
+    private static void Zelva()
+    {
+        Predmet("terminalzelva", 1, 6, 0).AddComponent<Collider2D>();
+        Na<TerminalHandlerZelva>("terminalzelva");
+        Skriti("polen_program", "napaka_zelva", "hvala_zelva", "zelva_toc_zlat", "zelva_toc_sreb", "zelva_toc_bron", "predolg",
+            "namig_to_much", "namig_1", "namig_desno", "namig_levo", "namig_zelva", "namig_skok", "navodila_zelva", "ZelvaP");
+        Skriti(Namigi("namig_do", 25));
+        Predmet("ZelvaN", 5);
+        Ploscice<DragHandlerZelva>("zelva", 7);
+        Na<GumbPlayZelva>("ProgramskiDel", 1);
+        Na<DajminamigZelva>("NamigiZelva", 1);
+        Animiran("DesnoHojaPunca", 5).AddComponent<ZelvaHojaDesnoInSkok>();
+        Animiran("PuncaGorHoja", 0).AddComponent<HojaGorZelva>();
+        Animiran("puncaLevo", 0).AddComponent<ZelvaHojaLevo>();
+        GameObject[] plosce = Plosce("navodilo_zelva", 2);
+        Na<NavodilaHandler>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_skripta_drugo_navodilo>("gumb_skripta_drugo_navodilo", 1);
+        Na<gumb_ugasne_navodila>("gumb_ugasne_navodila", 1);
+        Na<NavodilaZirafaGumb>("NavodilaZirafaGumb", 1);
+        Na<ZapriNavodilaZelva>("ZapriNavodilaZelva", 1);
+        Na<KonecIgreZelva>("KonecIgreZelva", 1);
+        Na<CauCauZ>("CauCauZ", 1);
     }
 }
