@@ -26,6 +26,7 @@ public static class Sceni
         [6] = Slon,
         [7] = Zirafa,
         [8] = ZirafaTocke,
+        [9] = Tiger,
         [10] = Gumbi,
         [11] = Spalnica,
         [12] = Zelva,
@@ -41,7 +42,7 @@ public static class Sceni
     {
         foreach (char nota in "ACDEFGH") Igralnik.Predloga("kocka" + nota, Predmet("kocka" + nota, 1));
         // The tiles in a terminal: a click takes one out.
-        foreach (string ploscica in Zaporedje("ukaz", 6).Concat(Zaporedje("zirafa", 6)).Concat(Zaporedje("zelva", 7)))
+        foreach (string ploscica in Zaporedje("ukaz", 6).Concat(Zaporedje("zirafa", 6)).Concat(Zaporedje("zelva", 7)).Concat(Zaporedje("tiger", 7)))
         {
             GameObject g = Predmet(ploscica + "Pre", 1);
             g.AddComponent<Collider2D>();
@@ -334,5 +335,30 @@ public static class Sceni
         Na<ZapriNavodilaZelva>("ZapriNavodilaZelva", 1);
         Na<KonecIgreZelva>("KonecIgreZelva", 1);
         Na<CauCauZ>("CauCauZ", 1);
+    }
+
+    private static void Tiger()
+    {
+        Predmet("terminaltiger", 1, 6, 0).AddComponent<Collider2D>();
+        Na<TerminalHandlerTiger>("terminaltiger");
+        Skriti("polen_program", "napaka_tiger", "hvala_tiger", "tock_tigr1_zlat", "tock_tigr1_sreb", "tock_tigr1_bron", "predolg", "meso",
+            "namig_to_much", "namig_1", "namig_2", "namig_5", "namig_desno", "namig_levo", "namig_kost", "namig_meso", "navodila_tiger");
+        Skriti(Namigi("namig_do", 30));
+        Predmet("kost1", 5);
+        Predmet("kost2", 5);
+        Predmet("kost3", 5);
+        Predmet("korito", 20);
+        Ploscice<DragHandlerTiger>("tiger", 7);
+        Na<GumbPlayTiger>("ProgramskiDel", 1);
+        Na<NamigTiger>("NamigiTiger", 1);
+        Animiran("PuncaHodiLevo", 10).AddComponent<TigerLevoHoja>();
+        Animiran("PuncaHodiDol", 0).AddComponent<TigerHodiDol>();
+        Animiran("puncaGor", 0).AddComponent<HojaGorTiger>();
+        Na<NavodilaTiger>("NavodilaTiger", 1);
+        Na<ZapriNavodiloTiger>("ZapriNavodiloTiger", 1);
+        GameObject[] plosce = Plosce("navodilo_tiger", 2);
+        Na<NavodilaHandlerTiger>("Navodila").SeznamNavodil = plosce;
+        Na<gumb_ugasne_navodilaTiger>("gumb_ugasne_navodilaTiger", 1);
+        Na<KoncajIgroTiger>("KoncajIgroTiger", 1);
     }
 }
