@@ -30,6 +30,7 @@ public static class Sceni
         [10] = Gumbi,
         [11] = Spalnica,
         [12] = Zelva,
+        [13] = Zakljucna,
     };
 
     public static void Gradi(int indeks)
@@ -360,5 +361,22 @@ public static class Sceni
         Na<NavodilaHandlerTiger>("Navodila").SeznamNavodil = plosce;
         Na<gumb_ugasne_navodilaTiger>("gumb_ugasne_navodilaTiger", 1);
         Na<KoncajIgroTiger>("KoncajIgroTiger", 1);
+    }
+
+    private static void Zakljucna()
+    {
+        Skriti("panda_zlataa", "panda_srebro", "panda_bron", "slon_zlata", "slon_srebrr", "slon_bron", "zirafa_zlato", "zirafa_sreb",
+            "zirafa_bron", "zelvica_zlat", "zelvica_sreb", "zelvica_bron", "tigr1_zlato", "tigr1_srebro", "tigr1_bron", "stric1", "stric2",
+            "stric3a", "stric3b", "stric3c", "stric4a", "stric4b", "stric4c", "stric4d", "gorilla", "nadaljuj_koncaj");
+        Predmet("gorilla3", 1);
+        Na<PrikezZivalZZvezdo>("PrikezZivalZZvezdo");
+        Na<HocesKoncat>("HocesKoncat", 1);
+        Na<Nadaljuj>("Nadaljuj", 1);
+        Na<NazajPanda>("NazajPanda", 1);
+        Na<NazajSlon>("NazajSlon", 1);
+        Na<NazajZirafa>("NazajZirafa", 1);
+        Na<NazajZelva>("NazajZelva", 1);
+        Na<NazajTiger>("NazajTiger", 1);
+        Na<KoncajIgroZakljucna>("KoncajIgroZakljucna", 1);
     }
 }
