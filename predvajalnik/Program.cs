@@ -11,7 +11,15 @@ public static class Program
         string vrstica;
         while (!p.Konec && (vrstica = Console.ReadLine()) != null)
         {
-            p.Izvedi(vrstica);
+            try
+            {
+                p.Izvedi(vrstica);
+            }
+            catch (Exception e) when (e is ArgumentException || e is IndexOutOfRangeException || e is FormatException)
+            {
+                // A mistyped command: say so and read the next one.
+                Console.Error.WriteLine(vrstica + ": " + e.Message);
+            }
         }
         return 0;
     }

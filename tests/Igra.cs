@@ -39,6 +39,11 @@ public static class Igra
         return izpis.ToString();
     }
 
+    public static string[] Povleci(params string[] ploscice)
+    {
+        return ploscice.Select(p => "povleci " + p).ToArray();
+    }
+
     // The lines of the last `stanje`.
     public static string[] Stanje(string izpis)
     {

@@ -6,11 +6,6 @@ public class SlonTest
 {
     private static readonly string[] Pravilno = { "ukaz6", "ukaz4", "ukaz1", "ukaz3", "ukaz2", "ukaz5" };
 
-    private static string[] Povleci(params string[] ploscice)
-    {
-        return ploscice.Select(p => "povleci " + p).ToArray();
-    }
-
     private static string[] Namigi(int koliko)
     {
         return Enumerable.Repeat("klik Namig", koliko).ToArray();
@@ -22,7 +17,7 @@ public class SlonTest
         string[] stanje = Igra.Stanje(Igra.Igraj(6, "povleci ukaz3", "povleci ukaz5 mimo", "povleci ukaz1", "stanje"));
         Assert.Contains("terminalslon: ukaz3 ukaz1", stanje);
         Assert.Contains("ukaz3 red=1 x=-5.5 y=-4", stanje);
-        stanje = Igra.Stanje(Igra.Igraj(6, Povleci(Enumerable.Repeat("ukaz2", 11).ToArray()).Append("stanje").ToArray()));
+        stanje = Igra.Stanje(Igra.Igraj(6, Igra.Povleci(Enumerable.Repeat("ukaz2", 11).ToArray()).Append("stanje").ToArray()));
         Assert.Contains("terminalslon: " + string.Join(" ", Enumerable.Repeat("ukaz2", 10)), stanje);
         Assert.Contains("polen_programS red=10 x=0 y=0", stanje);
         Assert.DoesNotContain(Igra.Stanje(Igra.Naprej("cakaj 3", "stanje")), v => v.StartsWith("polen_programS"));
@@ -34,7 +29,7 @@ public class SlonTest
     [InlineData(3, 1, "bron")]
     public void ResiInDobiMedaljo(int namigov, int tock, string medalja)
     {
-        Igra.Igraj(6, Povleci(Pravilno).Concat(Namigi(namigov)).Append("klik Gumb").ToArray());
+        Igra.Igraj(6, Igra.Povleci(Pravilno).Concat(Namigi(namigov)).Append("klik Gumb").ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 52", "stanje"));
         Assert.Contains("cistSlon red=3 x=0 y=0", stanje);
         Assert.Contains("slon_toc_" + medalja + " red=20 x=0 y=0", stanje);
@@ -45,11 +40,11 @@ public class SlonTest
     [Fact]
     public void PrevecNamigovInNazaj()
     {
-        Igra.Igraj(6, Povleci(Pravilno).Concat(Namigi(4)).Append("klik Gumb").ToArray());
+        Igra.Igraj(6, Igra.Povleci(Pravilno).Concat(Namigi(4)).Append("klik Gumb").ToArray());
         Assert.Contains("namig_to_much red=20 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 55", "stanje")));
         Assert.EndsWith("scena 6 slon\n", Igra.Naprej("cakaj 5").Replace("\r", ""));
         Assert.Equal(0, Tocke.PointsSlon);
-        Igra.Igraj(() => Tocke.Nazaj = true, 6, Povleci(Pravilno).Append("klik Gumb").ToArray());
+        Igra.Igraj(() => Tocke.Nazaj = true, 6, Igra.Povleci(Pravilno).Append("klik Gumb").ToArray());
         Assert.EndsWith("scena 13 zakljucna\n", Igra.Naprej("cakaj 56").Replace("\r", ""));
     }
 
@@ -75,7 +70,7 @@ public class SlonTest
     [Fact]
     public void PredolgProgram()
     {
-        Igra.Igraj(6, Povleci(Pravilno).Append("povleci ukaz1").Append("klik Gumb").ToArray());
+        Igra.Igraj(6, Igra.Povleci(Pravilno).Append("povleci ukaz1").Append("klik Gumb").ToArray());
         Assert.Contains("predolgS red=10 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 53", "stanje")));
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 5", "stanje"));
         Assert.Equal("scena 6 slon", stanje[0]);
@@ -92,7 +87,7 @@ public class SlonTest
     [InlineData(new[] { "ukaz6", "ukaz4", "ukaz5" }, "pravilnojedo_2")]
     public void Namig(string[] ploscice, string namig)
     {
-        string[] stanje = Igra.Stanje(Igra.Igraj(6, Povleci(ploscice).Append("klik Namig").Append("stanje").ToArray()));
+        string[] stanje = Igra.Stanje(Igra.Igraj(6, Igra.Povleci(ploscice).Append("klik Namig").Append("stanje").ToArray()));
         Assert.Equal(new[] { namig + " red=10 x=0 y=0" }, stanje.Where(v => v.StartsWith("namig_") || v.StartsWith("pravilnojedo")));
         Assert.DoesNotContain(Igra.Stanje(Igra.Naprej("cakaj 3", "stanje")), v => v.StartsWith(namig));
     }

@@ -11,15 +11,10 @@ public class TigerTest
         "tiger2", "tiger7", "tiger4", "tiger2", "tiger1", "tiger5", "tiger2", "tiger7", "tiger4", "tiger2", "tiger6"
     };
 
-    private static string[] Povleci(params string[] ploscice)
-    {
-        return ploscice.Select(p => "povleci " + p).ToArray();
-    }
-
     [Fact]
     public void SestaviProgram()
     {
-        string[] stanje = Igra.Stanje(Igra.Igraj(9, Povleci(Enumerable.Repeat("tiger3", 41).ToArray()).Append("stanje").ToArray()));
+        string[] stanje = Igra.Stanje(Igra.Igraj(9, Igra.Povleci(Enumerable.Repeat("tiger3", 41).ToArray()).Append("stanje").ToArray()));
         Assert.Contains("terminaltiger: " + string.Join(" ", Enumerable.Repeat("tiger3", 40)), stanje);
         Assert.Contains("polen_program red=10 x=0 y=0", stanje);
     }
@@ -31,7 +26,7 @@ public class TigerTest
     [InlineData(7, 0, "namig_to_much", "scena 9 tiger")]
     public void PrehodiPot(int namigov, int tock, string medalja, string naprej)
     {
-        Igra.Igraj(9, Povleci(Pot).Concat(Enumerable.Repeat("klik NamigiTiger", namigov)).Append("klik ProgramskiDel").ToArray());
+        Igra.Igraj(9, Igra.Povleci(Pot).Concat(Enumerable.Repeat("klik NamigiTiger", namigov)).Append("klik ProgramskiDel").ToArray());
         Assert.Contains("hvala_tiger red=30 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 31", "stanje")));
         Assert.Contains(medalja + " red=300 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 5.5", "stanje")));
         Assert.Equal(tock, Tocke.PointsTiger);
@@ -42,7 +37,7 @@ public class TigerTest
     public void StiriPravilniKoraki()
     {
         // Three steps left and the first bone, then the fifth tile is wrong.
-        Igra.Igraj(9, Povleci("tiger2", "tiger1", "tiger7", "tiger1").Append("klik ProgramskiDel").ToArray());
+        Igra.Igraj(9, Igra.Povleci("tiger2", "tiger1", "tiger7", "tiger1").Append("klik ProgramskiDel").ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 4", "stanje"));
         Assert.Contains("napaka_tiger red=30 x=0 y=0", stanje);
         Assert.DoesNotContain(stanje, v => v.StartsWith("kost1"));
@@ -57,7 +52,7 @@ public class TigerTest
     [Fact]
     public void PlosciceOstanejo()
     {
-        Igra.Igraj(9, Povleci(Pot).Append("povleci tiger1").Append("klik ProgramskiDel").ToArray());
+        Igra.Igraj(9, Igra.Povleci(Pot).Append("povleci tiger1").Append("klik ProgramskiDel").ToArray());
         Assert.Contains("predolg red=50 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 31", "stanje")));
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 5", "stanje"));
         Assert.Contains("kost1 red=5 x=0 y=0", stanje);
@@ -72,7 +67,7 @@ public class TigerTest
     [InlineData(new[] { "tiger2", "tiger5" }, "namig_do1")]
     public void Namig(string[] ploscice, string namig)
     {
-        string[] stanje = Igra.Stanje(Igra.Igraj(9, Povleci(ploscice).Concat(new[] { "klik NamigiTiger", "stanje" }).ToArray()));
+        string[] stanje = Igra.Stanje(Igra.Igraj(9, Igra.Povleci(ploscice).Concat(new[] { "klik NamigiTiger", "stanje" }).ToArray()));
         Assert.Equal(new[] { namig + " red=10 x=0 y=0" }, stanje.Where(v => v.StartsWith("namig_")));
         Assert.DoesNotContain(Igra.Stanje(Igra.Naprej("cakaj 3", "stanje")), v => v.StartsWith("namig_"));
     }
@@ -93,7 +88,7 @@ public class TigerTest
     [Fact]
     public void OdstraniPloscico()
     {
-        Igra.Igraj(9, Povleci("tiger2", "tiger5", "tiger1", "tiger7").Concat(new[] { "klik terminaltiger/2", "klik ProgramskiDel" }).ToArray());
+        Igra.Igraj(9, Igra.Povleci("tiger2", "tiger5", "tiger1", "tiger7").Concat(new[] { "klik terminaltiger/2", "klik ProgramskiDel" }).ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 4", "stanje"));
         Assert.Contains("terminaltiger: tiger2 tiger1 tiger7", stanje);
         Assert.DoesNotContain(stanje, v => v.StartsWith("kost1"));

@@ -11,15 +11,10 @@ public class ZirafaTest
         "zirafa1", "zirafa5", "zirafa2", "zirafa2", "zirafa4", "zirafa2"
     };
 
-    private static string[] Povleci(params string[] ploscice)
-    {
-        return ploscice.Select(p => "povleci " + p).ToArray();
-    }
-
     [Fact]
     public void SestaviProgram()
     {
-        string[] stanje = Igra.Stanje(Igra.Igraj(7, Povleci(Enumerable.Repeat("zirafa3", 41).ToArray()).Append("stanje").ToArray()));
+        string[] stanje = Igra.Stanje(Igra.Igraj(7, Igra.Povleci(Enumerable.Repeat("zirafa3", 41).ToArray()).Append("stanje").ToArray()));
         Assert.Contains("terminalzirafa: " + string.Join(" ", Enumerable.Repeat("zirafa3", 40)), stanje);
         Assert.Contains("polen_program red=10 x=0 y=0", stanje);
         Assert.DoesNotContain(Igra.Stanje(Igra.Naprej("cakaj 3", "stanje")), v => v.StartsWith("polen_program"));
@@ -32,7 +27,7 @@ public class ZirafaTest
     [InlineData(9, 0)]
     public void PrehodiPot(int namigov, int tock)
     {
-        Igra.Igraj(7, Povleci(Pot).Concat(Enumerable.Repeat("klik NamigiZirafa", namigov)).Append("klik ProgramskiDel").ToArray());
+        Igra.Igraj(7, Igra.Povleci(Pot).Concat(Enumerable.Repeat("klik NamigiZirafa", namigov)).Append("klik ProgramskiDel").ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 30", "klik ProgramskiDel", "stanje"));
         Assert.Contains(stanje, v => v.StartsWith("Zavezana red=5"));
         Assert.Equal("scena 7 zirafa", stanje[0]);
@@ -45,7 +40,7 @@ public class ZirafaTest
     [InlineData(new[] { "zirafa1", "zirafa4" }, "PuncaDesno red=5 x=-7.62", 1.5)]
     public void RaztegniPloscice(string[] ploscice, string korak, double cas)
     {
-        Igra.Igraj(7, Povleci(ploscice).Append("klik ProgramskiDel").ToArray());
+        Igra.Igraj(7, Igra.Povleci(ploscice).Append("klik ProgramskiDel").ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj " + cas, "stanje"));
         Assert.Contains(stanje, v => v.StartsWith(korak));
         Assert.Contains("napaka_zirafa red=10 x=0 y=0", stanje);
@@ -57,7 +52,7 @@ public class ZirafaTest
     [InlineData("")]
     public void NicPravilnega(string ploscice)
     {
-        string[] stanje = Igra.Stanje(Igra.Igraj(7, Povleci(ploscice.Split(' ', StringSplitOptions.RemoveEmptyEntries)).Concat(new[] { "klik ProgramskiDel", "stanje" }).ToArray()));
+        string[] stanje = Igra.Stanje(Igra.Igraj(7, Igra.Povleci(ploscice.Split(' ', StringSplitOptions.RemoveEmptyEntries)).Concat(new[] { "klik ProgramskiDel", "stanje" }).ToArray()));
         Assert.Contains("napaka_zirafa red=10 x=0 y=0", stanje);
         Assert.Contains("PuncaDesno red=5 x=-8.62 y=2.99", stanje);
         Assert.Contains(Igra.Stanje(Igra.Naprej("cakaj 3", "povleci zirafa1", "stanje")), v => v.StartsWith("terminalzirafa: ") && v.EndsWith("zirafa1"));
@@ -66,7 +61,7 @@ public class ZirafaTest
     [Fact]
     public void PlosciceOstanejo()
     {
-        Igra.Igraj(7, Povleci(Pot).Append("povleci zirafa1").Append("klik ProgramskiDel").ToArray());
+        Igra.Igraj(7, Igra.Povleci(Pot).Append("povleci zirafa1").Append("klik ProgramskiDel").ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 32", "stanje"));
         Assert.Contains("predolg red=10 x=0 y=0", stanje);
         stanje = Igra.Stanje(Igra.Naprej("cakaj 4", "stanje"));
@@ -82,7 +77,7 @@ public class ZirafaTest
     [InlineData(new[] { "zirafa2", "zirafa1" }, "namig_do1")]
     public void Namig(string[] ploscice, string namig)
     {
-        string[] stanje = Igra.Stanje(Igra.Igraj(7, Povleci(ploscice).Concat(new[] { "klik NamigiZirafa", "stanje" }).ToArray()));
+        string[] stanje = Igra.Stanje(Igra.Igraj(7, Igra.Povleci(ploscice).Concat(new[] { "klik NamigiZirafa", "stanje" }).ToArray()));
         Assert.Equal(new[] { namig + " red=10 x=0 y=0" }, stanje.Where(v => v.StartsWith("namig_")));
         Assert.DoesNotContain(Igra.Stanje(Igra.Naprej("cakaj 3", "stanje")), v => v.StartsWith("namig_"));
     }
@@ -121,7 +116,7 @@ public class ZirafaTest
     [Fact]
     public void OdstraniPloscico()
     {
-        Igra.Igraj(7, Povleci(Pot.Take(3).Prepend("zirafa5").ToArray()).Concat(new[] { "klik terminalzirafa/1", "klik ProgramskiDel" }).ToArray());
+        Igra.Igraj(7, Igra.Povleci(Pot.Take(3).Prepend("zirafa5").ToArray()).Concat(new[] { "klik terminalzirafa/1", "klik ProgramskiDel" }).ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 3", "stanje"));
         Assert.Contains("terminalzirafa: zirafa2 zirafa4 zirafa3", stanje);
         Assert.Contains(stanje, v => v.StartsWith("PuncaDol red=5"));

@@ -16,7 +16,6 @@ namespace UnityEngine
         public string tag = "Untagged";
         public Transform transform { get; }
         public GameObject gameObject => this;
-        public bool activeSelf => aktiven;
         public bool activeInHierarchy => aktiven && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
         public GameObject(string name)

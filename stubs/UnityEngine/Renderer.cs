@@ -9,7 +9,7 @@ namespace UnityEngine
         public int sortingOrder;
 
         // A blank sprite one unit wide, scaled with its object.
-        public Bounds bounds => new Bounds { center = transform.position, size = transform.localScale };
+        public Bounds bounds => new Bounds { size = transform.localScale };
     }
 
     public class SpriteRenderer : Renderer

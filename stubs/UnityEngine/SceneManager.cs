@@ -6,7 +6,6 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         public int buildIndex { get; internal set; }
-        public string name { get; internal set; }
     }
 
     public static class SceneManager
@@ -24,7 +23,7 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetActiveScene()
         {
-            return new Scene { buildIndex = Igralnik.Scena, name = Igralnik.Scene[Igralnik.Scena] };
+            return new Scene { buildIndex = Igralnik.Scena };
         }
     }
 }
