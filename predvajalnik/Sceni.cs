@@ -33,8 +33,12 @@ public static class Sceni
         [13] = Zakljucna,
     };
 
+    // The objects of the scene being built, by name.
+    private static readonly Dictionary<string, GameObject> predmeti = new Dictionary<string, GameObject>();
+
     public static void Gradi(int indeks)
     {
+        predmeti.Clear();
         if (graditelji.TryGetValue(indeks, out Action gradi)) gradi();
     }
 
@@ -86,13 +90,14 @@ public static class Sceni
         g.tag = oznaka;
         g.transform.position = new Vector3(x, y, 0);
         g.AddComponent<SpriteRenderer>().sortingOrder = red;
+        predmeti[ime] = g;
         return g;
     }
 
     // Adds the script to the object named ime, made with a blank sprite if not there yet.
     private static T Na<T>(string ime, int red = 0, float x = 0, float y = 0, string oznaka = "Untagged") where T : Component, new()
     {
-        GameObject g = GameObject.Find(ime) ?? Predmet(ime, red, x, y, oznaka);
+        GameObject g = predmeti.TryGetValue(ime, out GameObject najden) ? najden : Predmet(ime, red, x, y, oznaka);
         return g.AddComponent<T>();
     }
 

@@ -11,11 +11,10 @@ namespace UnityEngine
             set { ime = value; }
         }
 
-        // Destroy removes the object at the end of the frame; a component takes its object with it.
+        // Destroy removes the object at the end of the frame.
         public static void Destroy(Object obj)
         {
-            GameObject go = obj as GameObject ?? (obj as Component)?.gameObject;
-            if (go != null) Igralnik.ZaUnicenje(go);
+            Igralnik.ZaUnicenje((GameObject)obj);
         }
 
         public static Object Instantiate(Object original)
@@ -25,8 +24,7 @@ namespace UnityEngine
 
         public static void DontDestroyOnLoad(Object target)
         {
-            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
-            go.transform.Koren().gameObject.ohranjen = true;
+            ((GameObject)target).transform.Koren().gameObject.ohranjen = true;
         }
 
         public override string ToString()
