@@ -102,6 +102,7 @@ public class DajMiNamig : MonoBehaviour
         }
         // Stops at the first mismatch, so dokje is the length of the correct prefix. Example:
         // entered A,B,X with correct A,B,C gives dokje 2.
+        dokje = 0;
         for (int i = 0; i < skripta.commandListSlon.Count; i++) //ujemanje ukazov s tistimi v terminalu
         {
             // More than six commands caps dokje at 6, so index 6 and beyond of pravilniUkazi is
@@ -118,8 +119,8 @@ public class DajMiNamig : MonoBehaviour
             // index 5, or this indexing throws.
             if (skripta.commandListSlon[i].name == skripta1.pravilniUkazi[i])
             {
-                // dokje is only set when an entry matches; an empty terminal or a first mismatch
-                // leaves the value from the previous click.
+                // dokje is only raised when an entry matches; an empty terminal or a first mismatch
+                // leaves it at 0.
                 dokje = i + 1; //povecamo dokje glede na ukaze v terminalu
                 continue;
             }

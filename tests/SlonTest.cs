@@ -93,6 +93,15 @@ public class SlonTest
     }
 
     [Fact]
+    public void NamigPoOdstranjeniPloscici()
+    {
+        // A hint counts the program as it is now, not as it was at the last hint.
+        string[] stanje = Igra.Stanje(Igra.Igraj(6, "povleci ukaz6", "povleci ukaz4", "klik Namig", "cakaj 3", "klik terminalslon/1",
+            "klik terminalslon/1", "povleci ukaz1", "klik Namig", "stanje"));
+        Assert.Equal(new[] { "namig_dokje0 red=10 x=0 y=0" }, stanje.Where(v => v.StartsWith("namig_") || v.StartsWith("pravilnojedo")));
+    }
+
+    [Fact]
     public void Predstavitev()
     {
         Igra.Igraj(6, "klik AnimacijaGumb", "cakaj 2", "klik AnimacijaGumb", "povleci ukaz1", "klik Gumb", "stanje");
