@@ -47,7 +47,7 @@ public static class Sceni
     {
         foreach (char nota in "ACDEFGH") Igralnik.Predloga("kocka" + nota, Predmet("kocka" + nota, 1));
         // The tiles in a terminal: a click takes one out.
-        foreach (string ploscica in Zaporedje("ukaz", 6).Concat(Zaporedje("zirafa", 6)).Concat(Zaporedje("zelva", 7)).Concat(Zaporedje("tiger", 7)))
+        foreach (string ploscica in Zaporedje("ukaz", 1, 6).Concat(Zaporedje("zirafa", 1, 6)).Concat(Zaporedje("zelva", 1, 7)).Concat(Zaporedje("tiger", 1, 7)))
         {
             GameObject g = Predmet(ploscica + "Pre", 1);
             g.AddComponent<Collider2D>();
@@ -65,16 +65,17 @@ public static class Sceni
         }
     }
 
-    // ime1..imeN
-    private static IEnumerable<string> Zaporedje(string ime, int koliko)
+    // imeOd..imeDo
+    private static string[] Zaporedje(string ime, int od, int do_)
     {
-        return Enumerable.Range(1, koliko).Select(i => ime + i);
+        return Enumerable.Range(od, do_ - od + 1).Select(i => ime + i).ToArray();
     }
 
-    // ime0..imeN
-    private static string[] Namigi(string ime, int do_)
+    // The terminal: a collider, and the script that holds its tiles.
+    private static void Terminal<T>(string ime) where T : Component, new()
     {
-        return Enumerable.Range(0, do_ + 1).Select(i => ime + i).ToArray();
+        Predmet(ime, 1, 6, 0).AddComponent<Collider2D>();
+        Na<T>(ime);
     }
 
     // Sprites that start hidden.
@@ -102,9 +103,9 @@ public static class Sceni
     }
 
     // An object with a blank sprite and an Animator.
-    private static GameObject Animiran(string ime, int red = 1, float x = 0, float y = 0, string oznaka = "Untagged")
+    private static GameObject Animiran(string ime, int red = 1, string oznaka = "Untagged")
     {
-        GameObject g = Predmet(ime, red, x, y, oznaka);
+        GameObject g = Predmet(ime, red, 0, 0, oznaka);
         g.AddComponent<Animator>();
         return g;
     }
@@ -112,7 +113,7 @@ public static class Sceni
     // The player: tagged Player, with a body, an Animator and a collider.
     private static GameObject Igralec(string ime)
     {
-        GameObject g = Animiran(ime, 1, 0, 0, "Player");
+        GameObject g = Animiran(ime, 1, "Player");
         g.AddComponent<Rigidbody2D>();
         g.AddComponent<Collider2D>();
         return g;
@@ -258,8 +259,7 @@ public static class Sceni
 
     private static void Slon()
     {
-        Predmet("terminalslon", 1, 6, 0).AddComponent<Collider2D>();
-        Na<TerminalHandler>("terminalslon");
+        Terminal<TerminalHandler>("terminalslon");
         Skriti("polen_programS", "lestev", "cistSlon", "napisi_svoj", "napaka", "slon_toc_zlat", "slon_toc_sreb", "slon_toc_bron",
             "hvala_slonP", "predolgS", "namig_to_much", "namig_lestev", "namig_vedro", "namig_lestevgor", "namig_lestevdol",
             "namig_namili", "namig_spric", "namig_dokje0", "pravilnojedo_1", "pravilnojedo_2", "pravilnojedo_3", "pravilnojedo_4",
@@ -290,11 +290,10 @@ public static class Sceni
 
     private static void Zirafa()
     {
-        Predmet("terminalzirafa", 1, 6, 0).AddComponent<Collider2D>();
-        Na<TerminalHandlerZirafa>("terminalzirafa");
+        Terminal<TerminalHandlerZirafa>("terminalzirafa");
         Skriti("polen_program", "napaka_zirafa", "predolg", "namig_1", "namig_2", "namig_5", "namig_desno", "namig_levo", "namig_zirafa",
             "navodila_zirafa");
-        Skriti(Namigi("namig_do", 25));
+        Skriti(Zaporedje("namig_do", 0, 25));
         Ploscice<DragHandlerZirafa>("zirafa", 6);
         Na<GumbPlayZ>("ProgramskiDel", 1);
         Na<namigiZirafa>("NamigiZirafa", 1);
@@ -321,11 +320,10 @@ public static class Sceni
 
     private static void Zelva()
     {
-        Predmet("terminalzelva", 1, 6, 0).AddComponent<Collider2D>();
-        Na<TerminalHandlerZelva>("terminalzelva");
+        Terminal<TerminalHandlerZelva>("terminalzelva");
         Skriti("polen_program", "napaka_zelva", "hvala_zelva", "zelva_toc_zlat", "zelva_toc_sreb", "zelva_toc_bron", "predolg",
             "namig_to_much", "namig_1", "namig_desno", "namig_levo", "namig_zelva", "namig_skok", "navodila_zelva", "ZelvaP");
-        Skriti(Namigi("namig_do", 25));
+        Skriti(Zaporedje("namig_do", 0, 25));
         Predmet("ZelvaN", 5);
         Ploscice<DragHandlerZelva>("zelva", 7);
         Na<GumbPlayZelva>("ProgramskiDel", 1);
@@ -345,11 +343,10 @@ public static class Sceni
 
     private static void Tiger()
     {
-        Predmet("terminaltiger", 1, 6, 0).AddComponent<Collider2D>();
-        Na<TerminalHandlerTiger>("terminaltiger");
+        Terminal<TerminalHandlerTiger>("terminaltiger");
         Skriti("polen_program", "napaka_tiger", "hvala_tiger", "tock_tigr1_zlat", "tock_tigr1_sreb", "tock_tigr1_bron", "predolg", "meso",
             "namig_to_much", "namig_1", "namig_2", "namig_5", "namig_desno", "namig_levo", "namig_kost", "namig_meso", "navodila_tiger");
-        Skriti(Namigi("namig_do", 30));
+        Skriti(Zaporedje("namig_do", 0, 30));
         Predmet("kost1", 5);
         Predmet("kost2", 5);
         Predmet("kost3", 5);
