@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine (not Unity itself): Component, Behaviour, MonoBehaviour and Transform.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine (not Unity itself): GameObject, with Find over active objects,
 // components matched by subclass, and SendMessage to a method by name.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -11,7 +10,6 @@ namespace UnityEngine
         internal readonly List<Component> komponente = new List<Component>();
         internal bool aktiven = true;
         internal bool ohranjen;
-        internal bool unicen;
 
         public string tag = "Untagged";
         public Transform transform { get; }

@@ -181,7 +181,6 @@ namespace UnityEngine
         {
             foreach (Transform t in g.transform.otroci.ToList()) Odstrani(t.gameObject);
             g.transform.SetParent(null);
-            g.unicen = true;
             foreach (MonoBehaviour mb in g.komponente.OfType<MonoBehaviour>()) mb.korutine.Clear();
             svet.Remove(g);
         }
