@@ -12,14 +12,12 @@ public class ZemljevidTest
     [Fact]
     public void HojaPoZemljevidu()
     {
-        Igra.Igraj(1, "os Horizontal 1", "cakaj 1", "stanje");
+        Assert.Contains("igralec anim=aliHodi", Igra.Stanje(Igra.Igraj(1, "os Horizontal 1", "cakaj 1", "stanje")));
         Assert.True(Igralec().transform.position.x > 2);
-        Assert.True(Igralec().GetComponent<Animator>().GetBool("aliHodi"));
         Igra.Igraj(1, "os Horizontal -1", "cakaj 1");
         Assert.True(Igralec().transform.position.x < -2);
         Assert.Equal(-1, Igralec().transform.localScale.x);
-        Igra.Igraj(1, "os Vertical 1");
-        Assert.True(Igralec().GetComponent<Animator>().GetBool("aliGor"));
+        Assert.Contains("igralec anim=aliGor", Igra.Stanje(Igra.Igraj(1, "os Vertical 1", "stanje")));
         string izpis = Igra.Igraj(1, "os Vertical -1", "stanje", "os Vertical 0", "stanje");
         Assert.Contains("igralec anim=aliDol", izpis);
         Assert.DoesNotContain(Igra.Stanje(izpis), v => v.StartsWith("igralec anim"));

@@ -23,7 +23,7 @@ namespace UnityEngine
         public static Action<int> GradiSceno;
         public static int Scena { get; private set; }
         public static bool Koncano { get; internal set; }
-        public static float Cas => (float)okvir / SlikNaSekundo;
+        private static float Cas => (float)okvir / SlikNaSekundo;
 
         // A fresh start: the world is emptied and scene indeks loaded.
         public static void Zacni(int indeks)

@@ -18,21 +18,11 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        internal Dictionary<string, bool> zastavice = new Dictionary<string, bool>();
+        internal readonly Dictionary<string, bool> zastavice = new Dictionary<string, bool>();
 
         public void SetBool(string name, bool value)
         {
             zastavice[name] = value;
-        }
-
-        public bool GetBool(string name)
-        {
-            return zastavice.TryGetValue(name, out bool v) && v;
-        }
-
-        internal override void Ponastavi()
-        {
-            zastavice = new Dictionary<string, bool>(zastavice);
         }
     }
 
