@@ -132,6 +132,12 @@ public static class Sceni
         return plosce;
     }
 
+    // An instruction button, a child of Navodila: hiding the instructions hides it too.
+    private static void GumbNavodil<T>(string ime) where T : Component, new()
+    {
+        Na<T>(ime, 1).transform.SetParent(predmeti["Navodila"].transform);
+    }
+
     private static void Zacetek()
     {
         Na<Zacniigro>("Zacniigro", 1);
@@ -206,8 +212,8 @@ public static class Sceni
         Na<NiGaSeFant>("NiGaSeFant", 1);
         GameObject[] plosce = Plosce("navodilo_zemljevid", 6);
         Na<NavodilaHandlerZemljevid>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_skripta_drugo_navodiloZemljevid>("gumb_skripta_drugo_navodiloZemljevid", 1);
-        Na<gumb_ugasne_navodilaZemljevid>("gumb_ugasne_navodilaZemljevid", 1);
+        GumbNavodil<gumb_skripta_drugo_navodiloZemljevid>("gumb_skripta_drugo_navodiloZemljevid");
+        GumbNavodil<gumb_ugasne_navodilaZemljevid>("gumb_ugasne_navodilaZemljevid");
         Na<gumb_zamenja_scenoZemljevid>("gumb_zamenja_scenoZemljevid", 1);
         Na<KoncajIgroZemljevid>("KoncajIgroZemljevid", 1);
     }
@@ -223,8 +229,8 @@ public static class Sceni
     {
         GameObject[] plosce = Plosce("navodilo_gumbi", 2);
         Na<NavodilaHandlerGumbi>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_skripta_drugo_navodiloGumbi>("gumb_skripta_drugo_navodiloGumbi", 1);
-        Na<gumb_ugasne_navodilaGumbi>("gumb_ugasne_navodilaGumbi", 1);
+        GumbNavodil<gumb_skripta_drugo_navodiloGumbi>("gumb_skripta_drugo_navodiloGumbi");
+        GumbNavodil<gumb_ugasne_navodilaGumbi>("gumb_ugasne_navodilaGumbi");
         Na<gumb_zamenja_sceno>("gumb_zamenja_sceno", 1);
         Na<IzberiLik>("IzberiLik", 1);
         Igralec("igralec2").AddComponent<skok>();
@@ -252,8 +258,8 @@ public static class Sceni
         Na<Pnavodilo>("Pnavodilo", 1);
         GameObject[] plosce = Plosce("navodilo_panda", 2);
         Na<NavodilaHandlerPanda>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_skripta_drugo_navodiloPanda>("gumb_skripta_drugo_navodiloPanda", 1);
-        Na<gumb_ugasne_navodilaPanda>("gumb_ugasne_navodilaPanda", 1);
+        GumbNavodil<gumb_skripta_drugo_navodiloPanda>("gumb_skripta_drugo_navodiloPanda");
+        GumbNavodil<gumb_ugasne_navodilaPanda>("gumb_ugasne_navodilaPanda");
         Na<gumb_zamenja_scenoPanda>("gumb_zamenja_scenoPanda", 1);
     }
 
@@ -283,8 +289,8 @@ public static class Sceni
         Na<ZbrisiNavodSlon>("ZbrisiNavodSlon", 1);
         GameObject[] plosce = Plosce("navodilo_slon", 2);
         Na<NavodilaHandlerSlon>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_skripta_drugo_navodiloSlon>("gumb_skripta_drugo_navodiloSlon", 1);
-        Na<gumb_ugasne_navodilaSlon>("gumb_ugasne_navodilaSlon", 1);
+        GumbNavodil<gumb_skripta_drugo_navodiloSlon>("gumb_skripta_drugo_navodiloSlon");
+        GumbNavodil<gumb_ugasne_navodilaSlon>("gumb_ugasne_navodilaSlon");
         Na<PojdiNaZemljevidSlon>("PojdiNaZemljevidSlon", 1);
     }
 
@@ -309,7 +315,7 @@ public static class Sceni
         Na<ZapriNavodilo>("ZapriNavodilo", 1);
         GameObject[] plosce = Plosce("navodilo_zirafa", 2);
         Na<NavodilaHandlerZirafa>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_ugasne_navodilaZirafa>("gumb_ugasne_navodilaZirafa", 1);
+        GumbNavodil<gumb_ugasne_navodilaZirafa>("gumb_ugasne_navodilaZirafa");
     }
 
     private static void ZirafaTocke()
@@ -333,8 +339,8 @@ public static class Sceni
         Animiran("puncaLevo", 0).AddComponent<ZelvaHojaLevo>();
         GameObject[] plosce = Plosce("navodilo_zelva", 2);
         Na<NavodilaHandler>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_skripta_drugo_navodilo>("gumb_skripta_drugo_navodilo", 1);
-        Na<gumb_ugasne_navodila>("gumb_ugasne_navodila", 1);
+        GumbNavodil<gumb_skripta_drugo_navodilo>("gumb_skripta_drugo_navodilo");
+        GumbNavodil<gumb_ugasne_navodila>("gumb_ugasne_navodila");
         Na<NavodilaZirafaGumb>("NavodilaZirafaGumb", 1);
         Na<ZapriNavodilaZelva>("ZapriNavodilaZelva", 1);
         Na<KonecIgreZelva>("KonecIgreZelva", 1);
@@ -361,7 +367,7 @@ public static class Sceni
         Na<ZapriNavodiloTiger>("ZapriNavodiloTiger", 1);
         GameObject[] plosce = Plosce("navodilo_tiger", 2);
         Na<NavodilaHandlerTiger>("Navodila").SeznamNavodil = plosce;
-        Na<gumb_ugasne_navodilaTiger>("gumb_ugasne_navodilaTiger", 1);
+        GumbNavodil<gumb_ugasne_navodilaTiger>("gumb_ugasne_navodilaTiger");
         Na<KoncajIgroTiger>("KoncajIgroTiger", 1);
     }
 

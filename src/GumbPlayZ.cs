@@ -216,6 +216,7 @@ public class GumbPlayZ : MonoBehaviour
             // judged from step 0.
             PrviDol = true;
             PrviGor = true;
+            DrugiGor = false;
             PrviL = true;
                 Zirafa1Desno = true;
             Dokje = 0;

@@ -706,6 +706,7 @@ public class GumbPlayZelva : MonoBehaviour
         Napakarend.sortingOrder = 30;
         yield return new WaitForSeconds(3.0f);
         Napakarend.sortingOrder = 0;
+        PritisnjenGumb = false;
 
 
         Tocke.CanDragUkaz = true;

@@ -8,7 +8,11 @@ public class OdstraniUkaz : MonoBehaviour
     // spremljanje dogodkov s tipk
     void OnMouseDown()
     {
-        // The terminal is the tile's parent; each terminal's handler has RemoveCommand(GameObject).
-        transform.parent.gameObject.SendMessage("RemoveCommand", gameObject);
+        // Like a drag, a click does nothing while a program plays.
+        if (Tocke.CanDragUkaz)
+        {
+            // The terminal is the tile's parent; each terminal's handler has RemoveCommand(GameObject).
+            transform.parent.gameObject.SendMessage("RemoveCommand", gameObject);
+        }
     }
 }

@@ -97,7 +97,7 @@ public class KlavirTest
         Assert.DoesNotContain(stanje, v => v.StartsWith("navodPan"));
         Assert.Equal(new[] { "navodilo_panda0 red=1 x=0 y=0" }, stanje.Where(v => v.StartsWith("navodilo_panda")));
         stanje = Igra.Stanje(Igra.Naprej("klik gumb_ugasne_navodilaPanda", "stanje"));
-        Assert.DoesNotContain(stanje, v => v.StartsWith("Navodila ") || v.StartsWith("navodilo_panda"));
+        Assert.DoesNotContain(stanje, v => v.StartsWith("Navodila ") || v.StartsWith("navodilo_panda") || v.StartsWith("gumb_skripta") || v.StartsWith("gumb_ugasne"));
         Assert.EndsWith("scena 2 klavir\n", Igra.Naprej("klik gumb_zamenja_scenoPanda").Replace("\r", ""));
     }
 }

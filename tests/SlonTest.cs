@@ -138,6 +138,10 @@ public class SlonTest
     {
         Igra.Igraj(6, "povleci ukaz6", "povleci ukaz2", "povleci ukaz4", "klik terminalslon/2", "stanje");
         Assert.Contains("terminalslon: ukaz6 ukaz4", Igra.Stanje(Igra.Naprej()));
-        Assert.Contains(Igra.Stanje(Igra.Naprej("klik Gumb", "cakaj 15", "stanje")), v => v.StartsWith("vedroinpunca red=5"));
+        // While the program plays a click takes no tile out; after it, one does.
+        string[] stanje = Igra.Stanje(Igra.Naprej("klik Gumb", "cakaj 1", "klik terminalslon/1", "cakaj 14", "stanje"));
+        Assert.Contains(stanje, v => v.StartsWith("vedroinpunca red=5"));
+        Assert.Contains("terminalslon: ukaz6 ukaz4", stanje);
+        Assert.Contains("terminalslon: ukaz4", Igra.Stanje(Igra.Naprej("cakaj 12", "klik terminalslon/1", "stanje")));
     }
 }

@@ -71,6 +71,8 @@ public class ZelvaTest
         Assert.Contains("terminalzelva: " + ploscice, stanje);
         Assert.Equal(ploscice == "zelva3", stanje.Contains("napaka_zelva red=30 x=0 y=0"));
         Assert.Equal(ploscice != "zelva3", stanje.Any(v => v.StartsWith("DesnoHojaPunca red=10")));
+        // Played again after the error, the same program shows the same.
+        Assert.Equal(stanje, Igra.Stanje(Igra.Naprej("cakaj 4", "klik ProgramskiDel", "cakaj 2", "stanje")));
     }
 
     [Theory]

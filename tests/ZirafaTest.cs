@@ -36,14 +36,17 @@ public class ZirafaTest
     }
 
     [Theory]
-    [InlineData(new[] { "zirafa2", "zirafa4" }, "PuncaDol red=5", 3)]
-    [InlineData(new[] { "zirafa1", "zirafa4" }, "PuncaDesno red=5 x=-7.62", 1.5)]
-    public void RaztegniPloscice(string[] ploscice, string korak, double cas)
+    [InlineData(new[] { "zirafa2", "zirafa4" }, new[] { "PuncaDol red=5", "napaka_zirafa red=10 x=0 y=0" }, 3)]
+    [InlineData(new[] { "zirafa1", "zirafa4" }, new[] { "PuncaDesno red=5 x=-7.62", "napaka_zirafa red=10 x=0 y=0" }, 1.5)]
+    [InlineData(new[] { "zirafa2", "zirafa4", "zirafa3", "zirafa1", "zirafa5", "zirafa2", "zirafa1", "zirafa5", "zirafa6", "zirafa4", "zirafa5" },
+        new[] { "PuncaGor red=5 x=-3.66 y=-1.76" }, 18.5)]
+    public void RaztegniPloscice(string[] ploscice, string[] koraki, double cas)
     {
         Igra.Igraj(7, Igra.Povleci(ploscice).Append("klik ProgramskiDel").ToArray());
         string[] stanje = Igra.Stanje(Igra.Naprej("cakaj " + cas, "stanje"));
-        Assert.Contains(stanje, v => v.StartsWith(korak));
-        Assert.Contains("napaka_zirafa red=10 x=0 y=0", stanje);
+        foreach (string korak in koraki) Assert.Contains(stanje, v => v.StartsWith(korak));
+        // Played again after the error, the same program shows the same.
+        Assert.Equal(stanje, Igra.Stanje(Igra.Naprej("cakaj 10", "klik ProgramskiDel", "cakaj " + cas, "stanje")));
     }
 
     [Theory]
