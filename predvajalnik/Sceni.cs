@@ -159,11 +159,10 @@ public static class Sceni
         GameObject navodila = Predmet("Navodila", 1);
         GameObject plosca = Predmet("navodilo_kopalnica", 1);
         plosca.transform.SetParent(navodila.transform);
-        Predmet("navod_kopalnica", 1).transform.SetParent(navodila.transform);
         Predmet("navod");
         foreach (string oblacek in new[] { "1", "2", "3", "4a" }) Predmet(oblacek);
         GameObject kopalnica = Na<kopalnica>("kopalnica", 1).gameObject;
-        Na<gumb_ugasne_navodilaKopalnica>("navod_kopalnica");
+        GumbNavodil<gumb_ugasne_navodilaKopalnica>("navod_kopalnica");
         Na<NavodilaHandlerKopalnica>("Navodila").SeznamNavodil = new[] { plosca };
         Na<NavodilaKopalnica>("NavodilaKopalnica", 1);
         majca majca = Na<majca>("majca", 1, 5, 2);
