@@ -271,6 +271,7 @@ public class DajminamigZelva : MonoBehaviour
                     else 
                     {
                         alijeprou = false;
+                        break;
                     }
 
                 }
@@ -299,6 +300,7 @@ public class DajminamigZelva : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
 
                 }
@@ -348,6 +350,7 @@ public class DajminamigZelva : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
 
                 }
@@ -367,6 +370,7 @@ public class DajminamigZelva : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZelva[i].name == "zelva5") //levo
@@ -385,6 +389,7 @@ public class DajminamigZelva : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZelva[i].name == "zelva6") //zelva
@@ -403,6 +408,7 @@ public class DajminamigZelva : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZelva[i].name == "zelva7") //skok
@@ -421,6 +427,7 @@ public class DajminamigZelva : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
 
                 }

@@ -195,10 +195,10 @@ public class GumbPlay : MonoBehaviour
         }
 
 
-        // alijekonc is never cleared here, so this branch runs every frame after a full solution
-        // and starts a new medal coroutine each frame until kampol triggers the scene load.
+        // alijekonc is cleared at once, so a full solution starts one medal coroutine.
         if (alijekonc)
         {
+            alijekonc = false;
             Debug.Log("Konc programa");
             // Medal from hint count: 0 or 1 hints gives gold (3 points), 2 gives silver (2), 3
             // gives bronze (1), and 4 or more restarts the level without points.
@@ -631,7 +631,8 @@ public class GumbPlay : MonoBehaviour
         skripta6.PejdNazaj = false;
         alijekonc = true;
         skriptaGumb.Plezanje = true;
-        Tocke.CanDragUkaz = true;
+        // Input stays shut while the medal shows; the next scene's Start opens it again.
+        Tocke.CanDragUkaz = false;
     }
 
     /// <summary>

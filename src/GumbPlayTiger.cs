@@ -89,7 +89,7 @@ public class GumbPlayTiger : MonoBehaviour
     /// </summary>
     bool alijeprou;
     /// <summary>
-    /// Set only at the end of Do_31. While it is true, Update hands out the medal.
+    /// Set only at the end of Do_31. Update clears it as it hands out the medal.
     /// </summary>
     bool alijekonc = false;
     private GameObject TerminalRef;
@@ -235,9 +235,10 @@ public class GumbPlayTiger : MonoBehaviour
     void Update()
     {
         // Only Do_31 sets alijekonc, so the medal is only ever chosen after an exact, complete
-        // route.
+        // route. It is cleared at once, so one medal coroutine starts.
         if (alijekonc == true)
         {
+            alijekonc = false;
             // The hint count decides the medal. 0 or 1 hints give gold and 3 points, 2 to 3 give
             // silver and 2, 4 to 6 give bronze and 1, and 7 or more give the Zelena notice. A
             // negative count also lands in the first branch. Example: 5 hints gives bronze and
@@ -277,7 +278,7 @@ public class GumbPlayTiger : MonoBehaviour
         if (Tocke.CanDragUkaz == true)
         {
             // Closed before any other work. It is reopened only at the very end of each Do_
-            // coroutine or DoNic; Do_31 reopens it just before setting alijekonc.
+            // coroutine or DoNic; after Do_31 the next scene's Start reopens it.
             Tocke.CanDragUkaz = false;
 
             // A previous replay leaves these flags at its own stage until its tail resets them.
@@ -354,13 +355,13 @@ public class GumbPlayTiger : MonoBehaviour
                         }
                         else
                         {
-                            // Running past the end of the route does not break. The for loop goes
-                            // on with the next command, and only the while loop is told to stop. A
-                            // later, shorter command can therefore still be accepted. With 27
-                            // entries matched, a tiger3 needs 32 and is refused, but a tiger1
-                            // after it needs 28 and is appended and compared. Nothing is appended
-                            // on a refusal, so pretvorjeniUkazi stays aligned with kolkukazov.
+                            // Running past the end of the route ends the scan, as a mismatch does.
+                            // With 27 entries matched, a tiger3 needs 32 and is refused, and a
+                            // tiger1 after it is not looked at, so Dokje stays below Count. Nothing
+                            // is appended on a refusal, so pretvorjeniUkazi stays aligned with
+                            // kolkukazov.
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListTiger[i].name == "tiger2")
@@ -391,6 +392,7 @@ public class GumbPlayTiger : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListTiger[i].name == "tiger3")
@@ -441,6 +443,7 @@ public class GumbPlayTiger : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListTiger[i].name == "tiger4")
@@ -462,6 +465,7 @@ public class GumbPlayTiger : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListTiger[i].name == "tiger5")
@@ -480,6 +484,7 @@ public class GumbPlayTiger : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListTiger[i].name == "tiger6")
@@ -498,6 +503,7 @@ public class GumbPlayTiger : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListTiger[i].name == "tiger7")
@@ -516,6 +522,7 @@ public class GumbPlayTiger : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     // Clearing on the last index is what ends the while loop when no command broke
@@ -2753,9 +2760,9 @@ public class GumbPlayTiger : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
         hvalarend.sortingOrder = 30;
         yield return new WaitForSeconds(3f);
-        // The button is reopened before alijekonc is set. Nothing here puts it back to false,
-        // while the medal coroutines that follow show the result and then load a scene.
-        Tocke.CanDragUkaz = true;
+        // The button stays shut while the medal coroutines that follow show the result and then
+        // load a scene; that scene's Start opens it again.
+        Tocke.CanDragUkaz = false;
         alijekonc = true;
     }
 

@@ -270,7 +270,7 @@ public class GumbPlayZ : MonoBehaviour
                             // 25-step case compares this with the tile count.
                             Dokje = i + 1;
                         }
-                        else { alijeprou = false; }
+                        else { alijeprou = false; break; }
                     }
                     else if (skripta10.commandListZirafa[i].name == "zirafa2")
                     {
@@ -300,7 +300,7 @@ public class GumbPlayZ : MonoBehaviour
                             kolkukazov += 2;
                             Dokje = i + 1;
                         }
-                        else { alijeprou = false; }
+                        else { alijeprou = false; break; }
                     }
                     else if (skripta10.commandListZirafa[i].name == "zirafa3")
                     {
@@ -345,7 +345,7 @@ public class GumbPlayZ : MonoBehaviour
                             kolkukazov += 5;
                             Dokje = i + 1;
                         }
-                        else { alijeprou = false; }
+                        else { alijeprou = false; break; }
                     }
                     else if (skripta10.commandListZirafa[i].name == "zirafa4")
                     {
@@ -361,7 +361,7 @@ public class GumbPlayZ : MonoBehaviour
                             kolkukazov += 1;
                             Dokje = i + 1;
                         }
-                        else { alijeprou = false; }
+                        else { alijeprou = false; break; }
                     }
                     else if (skripta10.commandListZirafa[i].name == "zirafa5")
                     {
@@ -376,7 +376,7 @@ public class GumbPlayZ : MonoBehaviour
                             kolkukazov += 1;
                             Dokje = i + 1;
                         }
-                        else { alijeprou = false; }
+                        else { alijeprou = false; break; }
                     }
                     else if (skripta10.commandListZirafa[i].name == "zirafa6")
                     {
@@ -391,7 +391,7 @@ public class GumbPlayZ : MonoBehaviour
                             kolkukazov += 1;
                             Dokje = i + 1;
                         }
-                        else { alijeprou = false; }
+                        else { alijeprou = false; break; }
                     }
                     // After the last tile the pass ends even if every step matched. This is what
                     // stops the while loop on a fully correct program.
@@ -1060,6 +1060,7 @@ public class GumbPlayZ : MonoBehaviour
         DrugiL = false;
         PrviDol = true;
         Gorstojirend.sortingOrder = 0;
+        NaprejHojarend.sortingOrder = 5;
         Tocke.CanDragUkaz = true;
     }
     /// <summary>
@@ -1317,7 +1318,6 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
         Zavezanarend.sortingOrder = 0;
-        // ZirafaGorrend is raised here but not lowered in this coroutine's cleanup.
         ZirafaGorrend.sortingOrder = 4;
         DrugiL = false;
         TretjiL = true;
@@ -1339,6 +1339,7 @@ public class GumbPlayZ : MonoBehaviour
         Zirafa1Desno = true;
         Zirafa2Desno = false;
         Gorstojirend.sortingOrder = 0;
+        ZirafaGorrend.sortingOrder = 0;
         Zavezanarend.sortingOrder = 0;
         Nezavezanarend.sortingOrder = 4;
         NaprejHojarend.sortingOrder = 5;
@@ -1427,6 +1428,7 @@ public class GumbPlayZ : MonoBehaviour
         Zirafa1Desno = true;
         Zirafa2Desno = false;
         Gorstojirend.sortingOrder = 0;
+        ZirafaGorrend.sortingOrder = 0;
         Zavezanarend.sortingOrder = 0;
         Nezavezanarend.sortingOrder = 4;
         NaprejHojarend.sortingOrder = 5;
@@ -1517,6 +1519,7 @@ public class GumbPlayZ : MonoBehaviour
         Zirafa1Desno = true;
         Zirafa2Desno = false;
         Gorstojirend.sortingOrder = 0;
+        ZirafaGorrend.sortingOrder = 0;
         Zavezanarend.sortingOrder = 0;
         Nezavezanarend.sortingOrder = 4;
         NaprejHojarend.sortingOrder = 5;
@@ -1610,6 +1613,7 @@ public class GumbPlayZ : MonoBehaviour
         Zirafa1Desno = true;
         Zirafa2Desno = false;
         Gorstojirend.sortingOrder = 0;
+        ZirafaGorrend.sortingOrder = 0;
         Zavezanarend.sortingOrder = 0;
         Nezavezanarend.sortingOrder = 4;
         NaprejHojarend.sortingOrder = 5;
@@ -1706,6 +1710,7 @@ public class GumbPlayZ : MonoBehaviour
         Zirafa1Desno = true;
         Zirafa2Desno = false;
         Gorstojirend.sortingOrder = 0;
+        ZirafaGorrend.sortingOrder = 0;
         Zavezanarend.sortingOrder = 0;
         Nezavezanarend.sortingOrder = 4;
         NaprejHojarend.sortingOrder = 5;

@@ -225,9 +225,11 @@ public class GumbPlayZelva : MonoBehaviour
         }
         // The medal depends only on skriptaNamigi.st_namigov. Up to 1 hint gives 3 points, 2 to 3
         // hints give 2, 4 to 6 hints give 1, and 7 or more give no points and end in Zelena.
-        // Example: 3 hints set Tocke.PointsZelva to 2 and start Srebrna.
+        // Example: 3 hints set Tocke.PointsZelva to 2 and start Srebrna. alijekonc is cleared at
+        // once, so one medal coroutine starts.
         if (alijekonc == true)
         {
+            alijekonc = false;
             if (skriptaNamigi.st_namigov <= 1)
             {
                 Tocke.PointsZelva = 3;
@@ -307,7 +309,7 @@ public class GumbPlayZelva : MonoBehaviour
     /// <summary>
     /// Unity calls this when the object's collider is clicked. Checking and clearing
     /// Tocke.CanDragUkaz stops a second press from starting another evaluation while a replay is
-    /// running. Every coroutine started below sets it true again at its end.
+    /// running. Every coroutine started below but the winning one sets it true again at its end.
     /// </summary>
     void OnMouseDown() {
         if (Tocke.CanDragUkaz == true)
@@ -380,6 +382,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                    }
                     else if (skripta10.commandListZelva[o].name == "zelva2")
@@ -408,6 +411,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListZelva[o].name == "zelva3")
@@ -453,6 +457,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListZelva[o].name == "zelva4")
@@ -471,6 +476,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListZelva[o].name == "zelva5")
@@ -489,6 +495,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListZelva[o].name == "zelva6")
@@ -507,6 +514,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     else if (skripta10.commandListZelva[o].name == "zelva7")
@@ -525,6 +533,7 @@ public class GumbPlayZelva : MonoBehaviour
                         else
                         {
                             alijeprou = false;
+                            break;
                         }
                     }
                     // Ends the while loop after the last block. A break on mismatch skips this
@@ -2300,7 +2309,8 @@ public class GumbPlayZelva : MonoBehaviour
 
         // Drawn at 5 here; the medal coroutines later raise HvalaZrend to 20 for 2.5 s.
         HvalaZrend.sortingOrder = 5;
-        Tocke.CanDragUkaz = true;
+        // Input stays shut while the medal shows; the next scene's Start opens it again.
+        Tocke.CanDragUkaz = false;
         // From the next frame, Update reads the hint count and starts the medal.
         alijekonc = true;
     }

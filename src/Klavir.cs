@@ -132,6 +132,8 @@ public class Klavir : MonoBehaviour
         }
         if (level == 3)
         {
+            // No key is taken after the third round: there is no sequence left to check it against.
+            nepritisni = false;
             // Fewer than 3 mistakes gives gold (3 points), 3 or 4 silver (2), 5 or more bronze
             // (1); e.g. 4 mistakes gives silver.
             if(tocke < 3)

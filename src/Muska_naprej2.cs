@@ -12,10 +12,11 @@ public class Muska_naprej2 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Checked every frame: removed in scene 4 or when another "music" copy exists.
+        // Checked every frame: removed in scene 4, or while not yet kept when another "music"
+        // copy exists, so the kept copy stays.
         int currentScene = SceneManager.GetActiveScene().buildIndex;
         GameObject[] objs = GameObject.FindGameObjectsWithTag("music");
-        if (objs.Length > 1 || currentScene == 4)
+        if ((objs.Length > 1 && gameObject.scene.buildIndex != -1) || currentScene == 4)
         {
             Destroy(this.gameObject);
         }

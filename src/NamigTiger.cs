@@ -349,6 +349,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skripta10.commandListTiger[i].name == "tiger2")
@@ -379,6 +380,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skripta10.commandListTiger[i].name == "tiger3")
@@ -429,6 +431,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skripta10.commandListTiger[i].name == "tiger4")
@@ -450,6 +453,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skripta10.commandListTiger[i].name == "tiger5")
@@ -470,6 +474,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skripta10.commandListTiger[i].name == "tiger6")
@@ -490,6 +495,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skripta10.commandListTiger[i].name == "tiger7")
@@ -510,6 +516,7 @@ public class NamigTiger : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 // This is the normal end of the pass when no block broke out early.

@@ -26,15 +26,17 @@ public class Playerhandler : MonoBehaviour
 
 	}
 
-	private void FixedUpdate()
+	// GetKeyDown holds for one rendered frame, so it is read here and not in FixedUpdate.
+	void Update()
 	{
-		// GetKeyDown is read inside FixedUpdate, so a press that falls between physics steps can
-		// be missed.
 		if (Input.GetKeyDown("space"))
 		{
 			StartCoroutine("PlayAttack");
 		}
+	}
 
+	private void FixedUpdate()
+	{
 		osX = Input.GetAxisRaw("Horizontal");
  		osY = Input.GetAxisRaw("Vertical");
 

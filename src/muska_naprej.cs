@@ -15,8 +15,9 @@ public class muska_naprej : MonoBehaviour
         // Music object: keeps one "music" instance across scenes and drops it in scenes 2 and 4.
         int currentScene = SceneManager.GetActiveScene().buildIndex;
         GameObject[] objs = GameObject.FindGameObjectsWithTag("music");
-        // A second tagged copy from a reloaded scene destroys itself, keeping the first.
-        if (objs.Length > 1 || currentScene == 4 || currentScene ==2)
+        // A second tagged copy from a reloaded scene, not yet kept (build index -1 when kept),
+        // destroys itself, keeping the first.
+        if ((objs.Length > 1 && gameObject.scene.buildIndex != -1) || currentScene == 4 || currentScene ==2)
         {
             Destroy(this.gameObject);
         } 

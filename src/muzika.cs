@@ -13,11 +13,12 @@ public class muzika : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Keeps one "muzika2" object across scenes, removed in scene 3.
+        // Keeps one "muzika2" object across scenes, removed in scene 3; a new copy beside a kept
+        // one (build index -1) goes.
         int currentScene = SceneManager.GetActiveScene().buildIndex;
         Debug.Log(currentScene);
         GameObject[] objs = GameObject.FindGameObjectsWithTag("muzika2");
-        if (objs.Length > 1 || currentScene == 3)
+        if ((objs.Length > 1 && gameObject.scene.buildIndex != -1) || currentScene == 3)
         {
             Destroy(this.gameObject);
         }

@@ -257,10 +257,10 @@ public class namigiZirafa : MonoBehaviour
                     }
                     else
                     {
-                        // No break here, so later blocks are still examined; they cannot advance
-                        // kolkukazov because it no longer fits, but a later block whose expansion
-                        // still fits could.
+                        // A block that no longer fits ends the scan, so no later block can
+                        // advance kolkukazov or Dokje past it.
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZirafa[i].name == "zirafa2")
@@ -290,6 +290,7 @@ public class namigiZirafa : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZirafa[i].name == "zirafa3")
@@ -336,6 +337,7 @@ public class namigiZirafa : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZirafa[i].name == "zirafa4")
@@ -354,6 +356,7 @@ public class namigiZirafa : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZirafa[i].name == "zirafa5")
@@ -372,6 +375,7 @@ public class namigiZirafa : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 else if (skriptaT.commandListZirafa[i].name == "zirafa6")
@@ -390,6 +394,7 @@ public class namigiZirafa : MonoBehaviour
                     else
                     {
                         alijeprou = false;
+                        break;
                     }
                 }
                 // Ends the while loop after the last block whatever the outcome; a break above

@@ -30,7 +30,8 @@ public class SlonTest
     public void ResiInDobiMedaljo(int namigov, int tock, string medalja)
     {
         Igra.Igraj(6, Igra.Povleci(Pravilno).Concat(Namigi(namigov)).Append("klik Gumb").ToArray());
-        string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 52", "stanje"));
+        // Hints asked for while the medal shows change it no more.
+        string[] stanje = Igra.Stanje(Igra.Naprej("cakaj 49", "klik Namig", "klik Namig", "cakaj 3", "stanje"));
         Assert.Contains("cistSlon red=3 x=0 y=0", stanje);
         Assert.Contains("slon_toc_" + medalja + " red=20 x=0 y=0", stanje);
         Assert.Equal(tock, Tocke.PointsSlon);

@@ -28,7 +28,8 @@ public class TigerTest
     {
         Igra.Igraj(9, Igra.Povleci(Pot).Concat(Enumerable.Repeat("klik NamigiTiger", namigov)).Append("klik ProgramskiDel").ToArray());
         Assert.Contains("hvala_tiger red=30 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 31", "stanje")));
-        Assert.Contains(medalja + " red=300 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 5.5", "stanje")));
+        // Hints asked for while the medal shows change it no more.
+        Assert.Contains(medalja + " red=300 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 2.5", "klik NamigiTiger", "klik NamigiTiger", "cakaj 3", "stanje")));
         Assert.Equal(tock, Tocke.PointsTiger);
         Assert.EndsWith(naprej + "\n", Igra.Naprej("cakaj 5").Replace("\r", ""));
     }

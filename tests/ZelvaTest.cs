@@ -28,7 +28,8 @@ public class ZelvaTest
     public void PrehodiPot(int namigov, int tock, string medalja, bool nazaj, string naprej)
     {
         Igra.Igraj(() => Tocke.Nazaj = nazaj, 12, Resitev.Concat(Enumerable.Repeat("klik NamigiZelva", namigov)).Append("klik ProgramskiDel").ToArray());
-        Assert.Contains(medalja + " red=30 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 43", "stanje")));
+        // Hints asked for while the medal shows change it no more.
+        Assert.Contains(medalja + " red=30 x=0 y=0", Igra.Stanje(Igra.Naprej("cakaj 40.5", "klik NamigiZelva", "klik NamigiZelva", "cakaj 2.5", "stanje")));
         Assert.Equal(tock, Tocke.PointsZelva);
         Assert.EndsWith(naprej + "\n", Igra.Naprej("cakaj 5").Replace("\r", ""));
     }
@@ -79,6 +80,9 @@ public class ZelvaTest
     [InlineData(new string[0], "namig_do6")]
     [InlineData(new[] { "klik terminalzelva/7" }, "namig_1")]
     [InlineData(new[] { "klik terminalzelva/7", "povleci zelva1" }, "namig_skok")]
+    // 22 right steps, a zelva3 that no longer fits, then the last three steps: the hint points at the zelva3.
+    [InlineData(new[] { "klik terminalzelva/7", "povleci zelva1", "povleci zelva7", "povleci zelva5", "povleci zelva2", "povleci zelva5", "povleci zelva2",
+        "povleci zelva4", "povleci zelva2", "povleci zelva4", "povleci zelva1", "povleci zelva5", "povleci zelva3", "povleci zelva2", "povleci zelva6" }, "namig_do17")]
     public void Namig(string[] ukazi, string namig)
     {
         string[] stanje = Igra.Stanje(Igra.Igraj(12, ukazi.Concat(new[] { "klik NamigiZelva", "stanje" }).ToArray()));

@@ -50,6 +50,18 @@ public class ZirafaTest
     }
 
     [Theory]
+    [InlineData(8, "zirafa1", 22)]
+    [InlineData(12, "zirafa4", 25)]
+    public void PoNapakiZacetnaPoza(int pravilnih, string napacna, double cas)
+    {
+        // 14 or 18 right steps, then a wrong tile: after the error the girl and the giraffe stand as at the start.
+        Igra.Igraj(7, Igra.Povleci(Pot.Take(pravilnih).Append(napacna).ToArray()).Concat(new[] { "klik ProgramskiDel", "cakaj " + cas, "stanje" }).ToArray());
+        string[] stanje = Igra.Stanje(Igra.Naprej());
+        Assert.Contains("PuncaDesno red=5 x=-8.62 y=2.99", stanje);
+        Assert.DoesNotContain(stanje, v => v.StartsWith("NaprejZirafa") || v.StartsWith("PuncaGor"));
+    }
+
+    [Theory]
     [InlineData("zirafa3")]
     [InlineData("zirafa5 zirafa2")]
     [InlineData("")]
@@ -78,6 +90,9 @@ public class ZirafaTest
     [InlineData(new[] { "zirafa2" }, "namig_desno")]
     [InlineData(new[] { "zirafa2", "zirafa4", "zirafa3", "zirafa1" }, "namig_levo")]
     [InlineData(new[] { "zirafa2", "zirafa1" }, "namig_do1")]
+    // 23 right steps, a zirafa3 that no longer fits, then the next step: the hint points at the zirafa3.
+    [InlineData(new[] { "zirafa2", "zirafa4", "zirafa3", "zirafa1", "zirafa5", "zirafa2", "zirafa1", "zirafa5", "zirafa6", "zirafa4", "zirafa1",
+        "zirafa5", "zirafa2", "zirafa2", "zirafa4", "zirafa3", "zirafa1" }, "namig_do15")]
     public void Namig(string[] ploscice, string namig)
     {
         string[] stanje = Igra.Stanje(Igra.Igraj(7, Igra.Povleci(ploscice).Concat(new[] { "klik NamigiZirafa", "stanje" }).ToArray()));

@@ -15,6 +15,8 @@ namespace UnityEngine
         public Transform transform { get; }
         public GameObject gameObject => this;
         public bool activeInHierarchy => aktiven && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+        // An object kept by DontDestroyOnLoad is in no built scene: build index -1.
+        public SceneManagement.Scene scene => new SceneManagement.Scene { buildIndex = Igralnik.Ohranjen(this) ? -1 : Igralnik.Scena };
 
         public GameObject(string name)
         {
