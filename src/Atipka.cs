@@ -34,7 +34,7 @@ public class Atipka : MonoBehaviour
         // Both flags must allow it: this key is not mid-flash and Klavir accepts input.
         if (alilahkopritisnem == true && skripta.nepritisni == true)
         {
-            skripta.funkcija("A");
+            skripta.vnesiZnak("A");
             // Blocks repeat presses until the coroutine clears it.
             alilahkopritisnem = false;
             StartCoroutine("prikaz");

@@ -37,7 +37,7 @@ public class Ctipka : MonoBehaviour
         // Both flags must allow it: this key is not mid-flash and Klavir accepts input.
         if (alilahkopritisnem == true && skripta.nepritisni == true)
         {
-            skripta.funkcija("C");
+            skripta.vnesiZnak("C");
             alilahkopritisnem = false;
             StartCoroutine("prikaz");
         }

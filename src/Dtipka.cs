@@ -34,7 +34,7 @@ public class Dtipka : MonoBehaviour
         // Both flags must allow it: this key is not mid-flash and Klavir accepts input.
         if (alilahkopritisnem == true && skripta.nepritisni == true)
         {
-            skripta.funkcija("D");
+            skripta.vnesiZnak("D");
             alilahkopritisnem = false;
             StartCoroutine("prikaz");
         }

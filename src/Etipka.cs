@@ -35,7 +35,7 @@ public class Etipka : MonoBehaviour
         // Both flags must allow it: this key is not mid-flash and Klavir accepts input.
         if(alilahkopritisnem == true && skripta.nepritisni == true)
         {
-            skripta.funkcija("E");
+            skripta.vnesiZnak("E");
             alilahkopritisnem = false;
             StartCoroutine("prikaz");
         }

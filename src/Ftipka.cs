@@ -34,7 +34,7 @@ public class Ftipka : MonoBehaviour
         // feedback animation.
         if (alilahkopritisnem && (skripta.nepritisni == true))
         {
-            skripta.funkcija("F");
+            skripta.vnesiZnak("F");
             alilahkopritisnem = false;
             StartCoroutine("prikaz");
         }

@@ -34,7 +34,7 @@ public class Gtipka : MonoBehaviour
         // feedback animation.
         if (alilahkopritisnem && (skripta.nepritisni == true))
         {
-            skripta.funkcija("G");
+            skripta.vnesiZnak("G");
             alilahkopritisnem = false;
             StartCoroutine("prikaz");
         }

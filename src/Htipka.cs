@@ -34,7 +34,7 @@ public class Htipka : MonoBehaviour
         // Both flags must allow it: this key is not mid-flash and Klavir accepts input.
         if (alilahkopritisnem == true && skripta.nepritisni == true)
         {
-            skripta.funkcija("H");
+            skripta.vnesiZnak("H");
             // Blocks repeat presses until the coroutine clears it.
             alilahkopritisnem = false;
             StartCoroutine("prikaz");

@@ -18,24 +18,24 @@ public class Klavir : MonoBehaviour
     string trenutna;
     bool aliPravilno;
 
-    SpriteRenderer rend;
+    SpriteRenderer pandarend;
     GameObject pandaref;
 
-    SpriteRenderer rend1;
+    SpriteRenderer oblakrend;
     GameObject oblakref;
 
-    SpriteRenderer rend3;
+    SpriteRenderer novLivelrend;
     GameObject novLivelref;
     public bool nepritisni;
 
-    SpriteRenderer rend2;
+    SpriteRenderer koncrend;
     GameObject koncref;
 
-    SpriteRenderer rend4;
+    SpriteRenderer TockeZrend;
     GameObject TockeZref;
-    SpriteRenderer rend5;
+    SpriteRenderer TockeSrend;
     GameObject TockeSref;
-    SpriteRenderer rend6;
+    SpriteRenderer TockeBrend;
     GameObject TockeBref;
 
     SpriteRenderer Hvalarend;
@@ -45,7 +45,7 @@ public class Klavir : MonoBehaviour
 
     float startX, startY, offset;
 
-    int tocke;
+    int napake;
     // Start is called before the first frame update
     void Start()
     {
@@ -55,7 +55,7 @@ public class Klavir : MonoBehaviour
         // indexing below fails.
         skripta = tipkeobjekt.GetComponent<tipke>();
         Debug.Log(skripta.pravilneResitve);
-        tocke = 0;
+        napake = 0;
         level = 0;
         trenutna = string.Empty;
         aliPravilno = true;
@@ -63,19 +63,19 @@ public class Klavir : MonoBehaviour
         alijekonec = false;
         Debug.Log(skripta.pravilneResitve[0][0]);
         pandaref = GameObject.Find("vesela");
-        rend = pandaref.GetComponent<SpriteRenderer>();
+        pandarend = pandaref.GetComponent<SpriteRenderer>();
         oblakref = GameObject.Find("napaka");
-        rend1 = oblakref.GetComponent<SpriteRenderer>();
+        oblakrend = oblakref.GetComponent<SpriteRenderer>();
         koncref = GameObject.Find("koncPanda");
-        rend2 = koncref.GetComponent<SpriteRenderer>();
+        koncrend = koncref.GetComponent<SpriteRenderer>();
         novLivelref = GameObject.Find("novLivel");
-        rend3 = novLivelref.GetComponent<SpriteRenderer>();
+        novLivelrend = novLivelref.GetComponent<SpriteRenderer>();
         TockeZref = GameObject.Find("pan_toc_zlat");
-        rend4 = TockeZref.GetComponent<SpriteRenderer>();
+        TockeZrend = TockeZref.GetComponent<SpriteRenderer>();
         TockeSref = GameObject.Find("pan_toc_sreb");
-        rend5 = TockeSref.GetComponent<SpriteRenderer>();
+        TockeSrend = TockeSref.GetComponent<SpriteRenderer>();
         TockeBref = GameObject.Find("pan_toc_bro");
-        rend6 = TockeBref.GetComponent<SpriteRenderer>();
+        TockeBrend = TockeBref.GetComponent<SpriteRenderer>();
         Hvalaref = GameObject.Find("hvala_pandaP");
         Hvalarend = Hvalaref.GetComponent<SpriteRenderer>();
         // Draws the note blocks for the first round.
@@ -87,7 +87,7 @@ public class Klavir : MonoBehaviour
     {
         
     }
-    public void funkcija(string znak)
+    public void vnesiZnak(string znak)
     {
         trenutna = trenutna + znak;
         Debug.Log(trenutna);
@@ -110,7 +110,7 @@ public class Klavir : MonoBehaviour
                 StartCoroutine("prikaznapisa");
                 aliPravilno = false;
                 // Each wrong note adds one mistake; mistakes decide the medal at the end.
-                tocke = tocke + 1;
+                napake = napake + 1;
             }
         }
         // A round is finished only when the whole sequence matches, not on a matching prefix.
@@ -136,16 +136,16 @@ public class Klavir : MonoBehaviour
             nepritisni = false;
             // Fewer than 3 mistakes gives gold (3 points), 3 or 4 silver (2), 5 or more bronze
             // (1); e.g. 4 mistakes gives silver.
-            if(tocke < 3)
+            if(napake < 3)
             {
                 StartCoroutine("TocZlat");
                 Tocke.PointsPanda = 3;
                 Debug.Log(Tocke.PointsPanda);    
-            }else if(tocke < 5 && tocke >= 3)
+            }else if(napake < 5 && napake >= 3)
             {
                 StartCoroutine("TocSreb");
                 Tocke.PointsPanda = 2;
-            }else if(tocke >= 5)
+            }else if(napake >= 5)
             {
                 StartCoroutine("TocBro");
                 Tocke.PointsPanda = 1;
@@ -158,17 +158,17 @@ public class Klavir : MonoBehaviour
     IEnumerator prikaz()
     {
         nepritisni = false;
-        rend.sortingOrder = 0;
+        pandarend.sortingOrder = 0;
         yield return new WaitForSeconds(2.5f);
-        rend.sortingOrder = 100;
+        pandarend.sortingOrder = 100;
         nepritisni = true;
     }
     IEnumerator prikaznapisa()
     {
         nepritisni = false;
-        rend1.sortingOrder = 100;
+        oblakrend.sortingOrder = 100;
         yield return new WaitForSeconds(2.5f);
-        rend1.sortingOrder = 0;
+        oblakrend.sortingOrder = 0;
         nepritisni = true;
 
     }
@@ -179,9 +179,9 @@ public class Klavir : MonoBehaviour
     IEnumerator NovLivel()
     {
         nepritisni = false;
-        rend3.sortingOrder = 100;
+        novLivelrend.sortingOrder = 100;
         yield return new WaitForSeconds(2.5f);
-        rend3.sortingOrder = 0;
+        novLivelrend.sortingOrder = 0;
         nepritisni = true;
         skripta.Narisi(level);
 
@@ -195,10 +195,10 @@ public class Klavir : MonoBehaviour
         Hvalarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
         Hvalarend.sortingOrder = 0;
-        rend4.sortingOrder = 200;
+        TockeZrend.sortingOrder = 200;
         yield return new WaitForSeconds(3f);
-        rend4.sortingOrder = 0;
-        rend2.sortingOrder = 200;
+        TockeZrend.sortingOrder = 0;
+        koncrend.sortingOrder = 200;
         alijekonec = true;
     }
     IEnumerator TocSreb()
@@ -206,10 +206,10 @@ public class Klavir : MonoBehaviour
         Hvalarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
         Hvalarend.sortingOrder = 0;
-        rend5.sortingOrder = 200;
+        TockeSrend.sortingOrder = 200;
         yield return new WaitForSeconds(3f);
-        rend5.sortingOrder = 0;
-        rend2.sortingOrder = 200;
+        TockeSrend.sortingOrder = 0;
+        koncrend.sortingOrder = 200;
         alijekonec = true;
     }
     IEnumerator TocBro()
@@ -217,10 +217,10 @@ public class Klavir : MonoBehaviour
         Hvalarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
         Hvalarend.sortingOrder = 0;
-        rend6.sortingOrder = 200;
+        TockeBrend.sortingOrder = 200;
         yield return new WaitForSeconds(3f);
-        rend6.sortingOrder = 0;
-        rend2.sortingOrder = 200;
+        TockeBrend.sortingOrder = 0;
+        koncrend.sortingOrder = 200;
         alijekonec = true;
     }
 
