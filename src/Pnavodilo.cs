@@ -2,13 +2,13 @@ using UnityEngine;
 
 public class Pnavodilo : MonoBehaviour
 {
-    SpriteRenderer rend1;
-    GameObject Znavodref;
+    SpriteRenderer Navodilorend;
+    GameObject Navodiloref;
     // Start is called before the first frame update
     void Start()
     {
-        Znavodref = GameObject.Find("navodPan");
-        rend1 = Znavodref.GetComponent<SpriteRenderer>();
+        Navodiloref = GameObject.Find("navodPan");
+        Navodilorend = Navodiloref.GetComponent<SpriteRenderer>();
     }
 
     // Update is called once per frame
@@ -20,6 +20,6 @@ public class Pnavodilo : MonoBehaviour
     {
         // Dropping the sorting order to 0 hides the instruction sprite behind the scene rather
         // than deactivating it.
-        rend1.sortingOrder = 0;
+        Navodilorend.sortingOrder = 0;
     }
 }

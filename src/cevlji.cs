@@ -7,10 +7,10 @@ public class cevlji : MonoBehaviour
     public bool check_cevli;
     hlace skripta2;
     public GameObject hlaceobjekt;
-    SpriteRenderer rend;
+    SpriteRenderer navodCrend;
     GameObject navodCref;
 
-    SpriteRenderer rend1;
+    SpriteRenderer navodZrend;
     GameObject navodZref;
 
     void Start()
@@ -21,10 +21,10 @@ public class cevlji : MonoBehaviour
         Debug.Log(skripta2.check_hlace);
 
         navodCref = GameObject.Find("3");
-        rend = navodCref.GetComponent<SpriteRenderer>();
+        navodCrend = navodCref.GetComponent<SpriteRenderer>();
 
         navodZref = GameObject.Find("4a");
-        rend1 = navodZref.GetComponent<SpriteRenderer>();
+        navodZrend = navodZref.GetComponent<SpriteRenderer>();
 
     }
 
@@ -40,8 +40,8 @@ public class cevlji : MonoBehaviour
         {
             transform.position = new Vector2(-1.225f, -3.6f);
             check_cevli = true;
-            rend.sortingOrder = 0;
-            rend1.sortingOrder = 100;
+            navodCrend.sortingOrder = 0;
+            navodZrend.sortingOrder = 100;
         }
     }
 

@@ -10,9 +10,9 @@ public class hlace : MonoBehaviour
 
     public GameObject majcaobjekt;
 
-    private SpriteRenderer rend;
+    private SpriteRenderer navodHrend;
     private GameObject navodHref;
-    private SpriteRenderer rend1;
+    private SpriteRenderer navodCrend;
     private GameObject navodCref;
     // Start is called before the first frame update
     void Start()
@@ -22,9 +22,9 @@ public class hlace : MonoBehaviour
         skripta = majcaobjekt.GetComponent<majca>();
         Debug.Log(skripta.check_majca);
         navodHref = GameObject.Find("2");
-        rend = navodHref.GetComponent<SpriteRenderer>();
+        navodHrend = navodHref.GetComponent<SpriteRenderer>();
         navodCref = GameObject.Find("3");
-        rend1 = navodCref.GetComponent<SpriteRenderer>();
+        navodCrend = navodCref.GetComponent<SpriteRenderer>();
 
     }
 
@@ -43,8 +43,8 @@ public class hlace : MonoBehaviour
             transform.position = new Vector2(-1.2f, -1.3f);
             check_hlace = true;
             // Lowers hint "2" and raises hint "3" so the next bubble shows on top.
-            rend.sortingOrder = 0;
-            rend1.sortingOrder = 100;
+            navodHrend.sortingOrder = 0;
+            navodCrend.sortingOrder = 100;
         }
     }
 }

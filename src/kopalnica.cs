@@ -10,9 +10,9 @@ public class kopalnica : MonoBehaviour
     GameObject NavodilaRef;
     gumb_ugasne_navodilaKopalnica skripta1;
 
-    private SpriteRenderer rend;
+    private SpriteRenderer navodilorend;
     private GameObject navodiloref;
-    private SpriteRenderer rend1;
+    private SpriteRenderer majcarend;
     private GameObject majcaref;
 
     // Start is called before the first frame update
@@ -20,9 +20,9 @@ public class kopalnica : MonoBehaviour
     {
         check_navodilo = false;
         navodiloref = GameObject.Find("navod");
-        rend = navodiloref.GetComponent<SpriteRenderer>();
+        navodilorend = navodiloref.GetComponent<SpriteRenderer>();
         majcaref = GameObject.Find("1");
-        rend1 = majcaref.GetComponent<SpriteRenderer>();
+        majcarend = majcaref.GetComponent<SpriteRenderer>();
         NavodilaRef = GameObject.Find("navod_kopalnica");
         // Requires "navod_kopalnica" to carry gumb_ugasne_navodilaKopalnica.
         skripta1 = NavodilaRef.GetComponent<gumb_ugasne_navodilaKopalnica>();
@@ -38,7 +38,7 @@ public class kopalnica : MonoBehaviour
         // Polls the close button every frame; resetting Prikazi keeps this to one pass per click.
         if (skripta1.Prikazi == true)
         {
-            rend1.sortingOrder = 100; //majica je gor
+            majcarend.sortingOrder = 100; //majica je gor
             // majca checks this before the shirt can be placed.
             check_navodilo = true;
             skripta1.Prikazi = false;
@@ -49,6 +49,6 @@ public class kopalnica : MonoBehaviour
     // spremljanje dogodkov s tipk 
     void OnMouseDown()
     {
-        rend.sortingOrder = 0;
+        navodilorend.sortingOrder = 0;
     }
 }

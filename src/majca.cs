@@ -9,9 +9,9 @@ public class majca : MonoBehaviour
     private kopalnica skripta;
 
     public GameObject aobjekt;
-    private SpriteRenderer rend;
+    private SpriteRenderer navodMrend;
     private GameObject navodMref;
-    private SpriteRenderer rend1;
+    private SpriteRenderer navodHrend;
     private GameObject navodHref;
 
     // Start is called before the first frame update
@@ -20,9 +20,9 @@ public class majca : MonoBehaviour
         check_majca = false;
         skripta = aobjekt.GetComponent<kopalnica>();
         navodMref = GameObject.Find("1");
-        rend = navodMref.GetComponent<SpriteRenderer>();
+        navodMrend = navodMref.GetComponent<SpriteRenderer>();
         navodHref = GameObject.Find("2");
-        rend1 = navodHref.GetComponent<SpriteRenderer>();
+        navodHrend = navodHref.GetComponent<SpriteRenderer>();
     }
 
     // Update is called once per frame
@@ -40,8 +40,8 @@ public class majca : MonoBehaviour
             // Fixed world position where the shirt sits on the character.
             transform.position = new Vector2(-1.21f,0f);
             check_majca = true;
-            rend.sortingOrder = 0; //majica se spusti 
-            rend1.sortingOrder = 100; //hlače se pojavijo
+            navodMrend.sortingOrder = 0; //majica se spusti 
+            navodHrend.sortingOrder = 100; //hlače se pojavijo
         }
        
     }

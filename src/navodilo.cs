@@ -9,17 +9,17 @@ using UnityEngine.SceneManagement;
 public class navodilo : MonoBehaviour
 {
 
-    private SpriteRenderer rend;
+    private SpriteRenderer jutrorend;
+    private GameObject jutroref;
+    private SpriteRenderer spirend;
     private GameObject spiref;
-    private SpriteRenderer rend1;
-    private GameObject navodiloref;
     // Start is called before the first frame update
     void Start()
     {
-        spiref = GameObject.Find("jutroo");
-        rend = spiref.GetComponent<SpriteRenderer>();
-        navodiloref = GameObject.Find("spi");
-        rend1 = navodiloref.GetComponent<SpriteRenderer>();
+        jutroref = GameObject.Find("jutroo");
+        jutrorend = jutroref.GetComponent<SpriteRenderer>();
+        spiref = GameObject.Find("spi");
+        spirend = spiref.GetComponent<SpriteRenderer>();
 
     }
 
@@ -33,15 +33,15 @@ public class navodilo : MonoBehaviour
     void OnMouseDown()
     {
         // Hidden before the coroutine starts so both images never show together.
-        rend1.sortingOrder = 0;
+        spirend.sortingOrder = 0;
         StartCoroutine("prikaz");
     }
     IEnumerator prikaz()
     {
 
-        rend.sortingOrder = 100; //lahko gor
+        jutrorend.sortingOrder = 100; //lahko gor
         yield return new WaitForSeconds(2);
-        rend.sortingOrder = 0; // mora dol
+        jutrorend.sortingOrder = 0; // mora dol
         // Loads only after the 2-second wait; leaving earlier stops the coroutine.
         SceneManager.LoadScene(5);
     }
