@@ -51,26 +51,26 @@ public class PrikezZivalZZvezdo : MonoBehaviour
     private GameObject TigerBref;
 
     //zlezemo na prvo drevo
-    private SpriteRenderer o1rend;
-    private GameObject o1ref;
-    private SpriteRenderer o2rend;
-    private GameObject o2ref;
+    private SpriteRenderer Stric1rend;
+    private GameObject Stric1ref;
+    private SpriteRenderer Stric2rend;
+    private GameObject Stric2ref;
     //zlezemo na drugo drevo
-    private SpriteRenderer o3rend;
-    private GameObject o3ref;
-    private SpriteRenderer o4rend;
-    private GameObject o4ref;
-    private SpriteRenderer o5rend;
-    private GameObject o5ref;
+    private SpriteRenderer Stric3arend;
+    private GameObject Stric3aref;
+    private SpriteRenderer Stric3brend;
+    private GameObject Stric3bref;
+    private SpriteRenderer Stric3crend;
+    private GameObject Stric3cref;
     //zlezemo na tretje drevo
-    private SpriteRenderer o6rend;
-    private GameObject o6ref;
-    private SpriteRenderer o7rend;
-    private GameObject o7ref;
-    private SpriteRenderer o8rend;
-    private GameObject o8ref;
-    private SpriteRenderer o9rend;
-    private GameObject o9ref;
+    private SpriteRenderer Stric4arend;
+    private GameObject Stric4aref;
+    private SpriteRenderer Stric4brend;
+    private GameObject Stric4bref;
+    private SpriteRenderer Stric4crend;
+    private GameObject Stric4cref;
+    private SpriteRenderer Stric4drend;
+    private GameObject Stric4dref;
 
     //to pač pride če se gorilo pokaže ker je bil dovolj
     private SpriteRenderer GorilaTrend;
@@ -79,7 +79,7 @@ public class PrikezZivalZZvezdo : MonoBehaviour
     private GameObject Gorilaref;
 
     //šme dat nadaljuj ko animacija konča
-    private SpriteRenderer rend;
+    private SpriteRenderer Koncrend;
     private GameObject Koncref;
     // Start is called before the first frame update
     void Start()
@@ -128,28 +128,28 @@ public class PrikezZivalZZvezdo : MonoBehaviour
         TigerBrend = TigerBref.GetComponent<SpriteRenderer>();
 
         //zlezemo na drevo 1
-        o1ref = GameObject.Find("stric1");
+        Stric1ref = GameObject.Find("stric1");
         // The stric objects are the frames of the climbing sequence; which ones play depends on
         // the gorilla branch chosen below.
-        o1rend = o1ref.GetComponent<SpriteRenderer>();
-        o2ref = GameObject.Find("stric2");
-        o2rend = o2ref.GetComponent<SpriteRenderer>();
+        Stric1rend = Stric1ref.GetComponent<SpriteRenderer>();
+        Stric2ref = GameObject.Find("stric2");
+        Stric2rend = Stric2ref.GetComponent<SpriteRenderer>();
         //drevo 2
-        o3ref = GameObject.Find("stric3a");
-        o3rend = o3ref.GetComponent<SpriteRenderer>();
-        o4ref = GameObject.Find("stric3b");
-        o4rend = o4ref.GetComponent<SpriteRenderer>();
-        o5ref = GameObject.Find("stric3c");
-        o5rend = o5ref.GetComponent<SpriteRenderer>();
+        Stric3aref = GameObject.Find("stric3a");
+        Stric3arend = Stric3aref.GetComponent<SpriteRenderer>();
+        Stric3bref = GameObject.Find("stric3b");
+        Stric3brend = Stric3bref.GetComponent<SpriteRenderer>();
+        Stric3cref = GameObject.Find("stric3c");
+        Stric3crend = Stric3cref.GetComponent<SpriteRenderer>();
         //drevo 3
-        o6ref = GameObject.Find("stric4a");
-        o6rend = o6ref.GetComponent<SpriteRenderer>();
-        o7ref = GameObject.Find("stric4b");
-        o7rend = o7ref.GetComponent<SpriteRenderer>();
-        o8ref = GameObject.Find("stric4c");
-        o8rend = o8ref.GetComponent<SpriteRenderer>();
-        o9ref = GameObject.Find("stric4d");
-        o9rend = o9ref.GetComponent<SpriteRenderer>();
+        Stric4aref = GameObject.Find("stric4a");
+        Stric4arend = Stric4aref.GetComponent<SpriteRenderer>();
+        Stric4bref = GameObject.Find("stric4b");
+        Stric4brend = Stric4bref.GetComponent<SpriteRenderer>();
+        Stric4cref = GameObject.Find("stric4c");
+        Stric4crend = Stric4cref.GetComponent<SpriteRenderer>();
+        Stric4dref = GameObject.Find("stric4d");
+        Stric4drend = Stric4dref.GetComponent<SpriteRenderer>();
 
         //Gorila
         GorilaTref = GameObject.Find("gorilla3");
@@ -160,7 +160,7 @@ public class PrikezZivalZZvezdo : MonoBehaviour
         // The continue button stays behind the scene until the last frame of either sequence lifts
         // it to order 20.
         Koncref = GameObject.Find("nadaljuj_koncaj");
-        rend = Koncref.GetComponent<SpriteRenderer>();
+        Koncrend = Koncref.GetComponent<SpriteRenderer>();
 
         //zvezdice za pando
         if (Tocke.PointsPanda == 3)
@@ -256,65 +256,66 @@ public class PrikezZivalZZvezdo : MonoBehaviour
     IEnumerator NeGorila()
     {
         // Frames are swapped by raising one renderer and resetting it to 0, with a 0.1 s gap so
-        // only one frame is on top at a time; this path uses frames o1 to o5 and takes about 25 s
-        // in total.
+        // only one frame is on top at a time; this path uses frames stric1 to stric3c and takes about
+        // 25 s in total.
         yield return new WaitForSeconds(1.5f);
-        o1rend.sortingOrder = 10;
+        Stric1rend.sortingOrder = 10;
         yield return new WaitForSeconds(5);
-        o1rend.sortingOrder = 0;
+        Stric1rend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o2rend.sortingOrder = 10;
+        Stric2rend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
-        o2rend.sortingOrder = 0;
+        Stric2rend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o3rend.sortingOrder = 10;
+        Stric3arend.sortingOrder = 10;
         yield return new WaitForSeconds(6);
-        o3rend.sortingOrder = 0;
+        Stric3arend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o4rend.sortingOrder = 10;
+        Stric3brend.sortingOrder = 10;
         yield return new WaitForSeconds(2.5f);
-        o4rend.sortingOrder = 0;
+        Stric3brend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o5rend.sortingOrder = 10;
+        Stric3crend.sortingOrder = 10;
         yield return new WaitForSeconds(7);
-        o5rend.sortingOrder = 0;
+        Stric3crend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
         // Revealed only after the last frame, so the player cannot continue mid-sequence.
-        rend.sortingOrder = 20;
+        Koncrend.sortingOrder = 20;
     }
 
     IEnumerator JaGorila() 
     {
-        // This path uses o1, o2 and then o6 to o9, skipping the second-tree frames o3 to o5.
+        // This path uses stric1, stric2 and then stric4a to stric4d, skipping the second-tree frames
+        // stric3a to stric3c.
         yield return new WaitForSeconds(1.5f);
-        o1rend.sortingOrder = 20;
+        Stric1rend.sortingOrder = 20;
         yield return new WaitForSeconds(5);
-        o1rend.sortingOrder = 0;
+        Stric1rend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o2rend.sortingOrder = 20;
+        Stric2rend.sortingOrder = 20;
         yield return new WaitForSeconds(2.5f);
-        o2rend.sortingOrder = 0;
+        Stric2rend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o6rend.sortingOrder = 20;
+        Stric4arend.sortingOrder = 20;
         yield return new WaitForSeconds(5);
-        o6rend.sortingOrder = 0;
+        Stric4arend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o7rend.sortingOrder = 20;
+        Stric4brend.sortingOrder = 20;
         yield return new WaitForSeconds(2.5f);
-        o7rend.sortingOrder = 0;
+        Stric4brend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o8rend.sortingOrder = 20;
-        // Hides the gorilla3 object and brings the gorilla object forward at the same moment o8
+        Stric4crend.sortingOrder = 20;
+        // Hides the gorilla3 object and brings the gorilla object forward at the same moment stric4c
         // appears.
         GorilaTrend.sortingOrder = 0;
         Gorilarend.sortingOrder = 10;
         yield return new WaitForSeconds(2.5f);
-        o8rend.sortingOrder = 0;
+        Stric4crend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        o9rend.sortingOrder = 20;
+        Stric4drend.sortingOrder = 20;
         yield return new WaitForSeconds(7);
-        o9rend.sortingOrder = 0;
+        Stric4drend.sortingOrder = 0;
         yield return new WaitForSeconds(0.1f);
-        rend.sortingOrder = 20;
+        Koncrend.sortingOrder = 20;
     }
 }
