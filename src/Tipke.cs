@@ -67,10 +67,9 @@ public class tipke : MonoBehaviour
                 Debug.Log("test");
                 // The integer Range excludes the maximum, giving indices 0 to 6, which covers all
                 // seven letters.
-                int naljublje = Mathf.RoundToInt(Random.Range(0, 7));
-                string naljubljenostring = (kocke[naljublje]).ToString();
+                int nakljucna = Random.Range(0, 7);
 
-                pravilnaResitev = pravilnaResitev + naljubljenostring;
+                pravilnaResitev = pravilnaResitev + kocke[nakljucna];
                 Debug.Log(pravilnaResitev);
             }
             pravilneResitve.Add(pravilnaResitev);

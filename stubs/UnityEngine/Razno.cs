@@ -60,11 +60,6 @@ namespace UnityEngine
         {
             return a + (b - a) * Math.Clamp(t, 0f, 1f);
         }
-
-        public static int RoundToInt(float f)
-        {
-            return (int)Math.Round(f, MidpointRounding.ToEven);
-        }
     }
 
     public static class Resources
