@@ -9,23 +9,23 @@ using UnityEngine;
 public class CelotnaAnimacija : MonoBehaviour
 {
     private GameObject TerminalRef;
-    private TerminalHandler skripta;
+    private TerminalHandler skriptaTerminal;
     private GameObject MiljenjeRef;
-    private Milimose skripta1;
+    private Milimose skriptaMiljenje;
     Animator anim;
     public bool HojaL;
     public bool HojaV;
     public bool Plezanje;
     private GameObject UmivanjeRef;
-    private UmivamoSe skripta2;
+    private UmivamoSe skriptaUmivanje;
     private GameObject hojaVedroRef;
-    private HojazVedrom skripta4;
+    private HojazVedrom skriptaVedro;
     private GameObject PlezainKrtaciRef;
-    private Plezamo skripta3;
+    private Plezamo skriptaPlezainKrtaci;
     private GameObject HojaLestevRef;
-    private LestevInHoja skripta5;
+    private LestevInHoja skriptaLestev;
     private GameObject PlezanjeRef;
-    private Plezamo skripta6;
+    private Plezamo skriptaPlezanje;
     public bool alijelahkopritisnim;
 
     private SpriteRenderer zacHojaLrend;
@@ -41,12 +41,13 @@ public class CelotnaAnimacija : MonoBehaviour
     private GameObject HojaNazajVref;
 
     private SpriteRenderer CistSlonrend;
+    private GameObject CistSlonref;
+
     /// <summary>
     /// UmazanSlon and Miljenje point to the same scene object, UmazanMiljenje, as do
     /// HojaZL/HojaLestev, HojaZV/vedroinpunca and Plezamo/PuncaPleza.
     /// </summary>
-    private GameObject CistSlonref; private SpriteRenderer UmazanSlonrend;
-
+    private SpriteRenderer UmazanSlonrend;
     private GameObject UmazanSlonref;
 
     private SpriteRenderer UmivanjeSlonrend;
@@ -60,15 +61,15 @@ public class CelotnaAnimacija : MonoBehaviour
     {
         anim = GetComponent<Animator>();
         HojaLestevRef = GameObject.Find("HojaLestev");
-        skripta5 = HojaLestevRef.GetComponent<LestevInHoja>();
+        skriptaLestev = HojaLestevRef.GetComponent<LestevInHoja>();
         hojaVedroRef = GameObject.Find("vedroinpunca");
-        skripta4 = hojaVedroRef.GetComponent<HojazVedrom>();
+        skriptaVedro = hojaVedroRef.GetComponent<HojazVedrom>();
         PlezanjeRef = GameObject.Find("PuncaPleza");
-        skripta6 = PlezanjeRef.GetComponent<Plezamo>();
+        skriptaPlezanje = PlezanjeRef.GetComponent<Plezamo>();
         MiljenjeRef = GameObject.Find("UmazanMiljenje");
-        skripta1 = MiljenjeRef.GetComponent<Milimose>();
+        skriptaMiljenje = MiljenjeRef.GetComponent<Milimose>();
         UmivanjeRef = GameObject.Find("SloninMilo");
-        skripta2 = UmivanjeRef.GetComponent<UmivamoSe>();
+        skriptaUmivanje = UmivanjeRef.GetComponent<UmivamoSe>();
         alijelahkopritisnim = true;
 
         HojaZLref = GameObject.Find("HojaLestev");
@@ -112,7 +113,7 @@ public class CelotnaAnimacija : MonoBehaviour
             HojaL = true;
             HojaV = true;
             Plezanje = true;
-            skripta6.PejdNazaj = false;
+            skriptaPlezanje.PejdNazaj = false;
             alijelahkopritisnim = false;
             // Resets every stage sprite to its starting order, with only the dirty elephant
             // showing at order 3, so that a run begins from the same picture each time.
@@ -136,17 +137,17 @@ public class CelotnaAnimacija : MonoBehaviour
         HojaL = false;
         // The bucket walk is stopped before the ladder walk starts, so that two walks never move
         // at once.
-        skripta4.startMoving = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11);
         //animacija besede HOJAZ
         HojaV = false;
         yield return new WaitForSeconds(.1f);
-        skripta4.StartAnimation();
-        skripta4.startMoving = true;
+        skriptaVedro.StartAnimation();
+        skriptaVedro.startMoving = true;
         HojaL = true;
 
 
@@ -154,38 +155,38 @@ public class CelotnaAnimacija : MonoBehaviour
         Plezanje = false;
         yield return new WaitForSeconds(7);
         Plezamorend.sortingOrder = 5;
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingGor = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingGor = true;
         HojaV = true;
 
         //animacija splezi do zgoraj in se umij
         yield return new WaitForSeconds(7);
-        skripta6.StartAnimationUmivanje();
+        skriptaPlezanje.StartAnimationUmivanje();
 
         //umivaš se
         yield return new WaitForSeconds(1.5f);
         // Calls the washing trigger a second time, 1.5 s after the first, while the washing effect
         // starts alongside it.
-        skripta6.StartAnimationUmivanje();
-        skripta1.PredvajajMiljenje();
+        skriptaPlezanje.StartAnimationUmivanje();
+        skriptaMiljenje.PredvajajMiljenje();
 
         //splezi navzdol
         yield return new WaitForSeconds(5.5f);
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingDol = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingDol = true;
 
         //HOJA NAZAJ
         yield return new WaitForSeconds(5f);
         zacNazajVrend.sortingOrder = 5;
         // Sets the PejdNazaj flag on the climb script 5 s after the climb down begins.
-        skripta6.PejdNazaj = true;
+        skriptaPlezanje.PejdNazaj = true;
         yield return new WaitForSeconds(.1f);
         Plezamorend.sortingOrder = 0;
 
         //HOJAZ NAZAJ
         yield return new WaitForSeconds(7);
         Plezanje = true;
-        skripta2.PredvajajUmivanje();
+        skriptaUmivanje.PredvajajUmivanje();
         yield return new WaitForSeconds(4f);
 
         Programrend.sortingOrder = 10;
@@ -194,7 +195,7 @@ public class CelotnaAnimacija : MonoBehaviour
         yield return new WaitForSeconds(3f);
         Programrend.sortingOrder = 0;
         alijelahkopritisnim = true;
-        skripta6.PejdNazaj = false;
+        skriptaPlezanje.PejdNazaj = false;
         zacHojaLrend.sortingOrder = 0;
         zacHojaVrend.sortingOrder = 0;
         zacNazajVrend.sortingOrder = 0;

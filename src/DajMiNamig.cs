@@ -10,9 +10,9 @@ using UnityEngine.UI;
 public class DajMiNamig : MonoBehaviour
 {
     private GameObject TerminalRef;
-    private TerminalHandler skripta;
+    private TerminalHandler skriptaTerminal;
     private GameObject GumbRef;
-    private GumbPlay skripta1;
+    private GumbPlay skriptaPlay;
     private SpriteRenderer lestevrend;
     private GameObject lestevref;
     private SpriteRenderer vedrorend;
@@ -47,9 +47,9 @@ public class DajMiNamig : MonoBehaviour
         // Every object is looked up by exact name once; if any is missing or renamed, Start throws
         // and the button does nothing.
         TerminalRef = GameObject.Find("terminalslon");
-        skripta = TerminalRef.GetComponent<TerminalHandler>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandler>();
         GumbRef = GameObject.Find("Gumb");
-        skripta1 = GumbRef.GetComponent<GumbPlay>();
+        skriptaPlay = GumbRef.GetComponent<GumbPlay>();
 
         lestevref = GameObject.Find("namig_lestev");
         lestevrend = lestevref.GetComponent<SpriteRenderer>();
@@ -96,14 +96,14 @@ public class DajMiNamig : MonoBehaviour
         kolkrat += 1;
         Debug.Log(kolkrat);
         Debug.Log(dokje);
-        foreach (GameObject a in skripta.commandListSlon) //izpis commandov v terminalu
+        foreach (GameObject a in skriptaTerminal.commandListSlon) //izpis commandov v terminalu
         {
             Debug.Log(a);
         }
         // Stops at the first mismatch, so dokje is the length of the correct prefix. Example:
         // entered A,B,X with correct A,B,C gives dokje 2.
         dokje = 0;
-        for (int i = 0; i < skripta.commandListSlon.Count; i++) //ujemanje ukazov s tistimi v terminalu
+        for (int i = 0; i < skriptaTerminal.commandListSlon.Count; i++) //ujemanje ukazov s tistimi v terminalu
         {
             // More than six commands caps dokje at 6, so index 6 and beyond of pravilniUkazi is
             // never read.
@@ -117,7 +117,7 @@ public class DajMiNamig : MonoBehaviour
 
             // pravilniUkazi must hold at least as many entries as the terminal has commands up to
             // index 5, or this indexing throws.
-            if (skripta.commandListSlon[i].name == skripta1.pravilniUkazi[i])
+            if (skriptaTerminal.commandListSlon[i].name == skriptaPlay.pravilniUkazi[i])
             {
                 // dokje is only raised when an entry matches; an empty terminal or a first mismatch
                 // leaves it at 0.
@@ -134,7 +134,7 @@ public class DajMiNamig : MonoBehaviour
         // True when some entered command is wrong or extra, false when every entered command
         // matched. Example: 3 commands all correct gives dokje 3 and false; 3 commands with the
         // second wrong gives dokje 1 and true.
-        if (dokje < skripta.commandListSlon.Count)  //preverimo ce lahko gremo dalje
+        if (dokje < skriptaTerminal.commandListSlon.Count)  //preverimo ce lahko gremo dalje
         {
             Daljse = true;
         }

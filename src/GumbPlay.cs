@@ -11,30 +11,30 @@ using UnityEngine.SceneManagement;
 public class GumbPlay : MonoBehaviour
 {
     private GameObject TerminalRef;
-    private TerminalHandler skripta;
+    private TerminalHandler skriptaTerminal;
 
 
     private GameObject MiljenjeRef;
-    private Milimose skripta1;
+    private Milimose skriptaMiljenje;
     public List<string> pravilniUkazi;
     private Animator anim;
 
     private GameObject UmivanjeRef;
-    private UmivamoSe skripta2;
+    private UmivamoSe skriptaUmivanje;
 
     private GameObject hojaVedroRef;
-    private HojazVedrom skripta4;
+    private HojazVedrom skriptaVedro;
     private GameObject PlezainKrtaciRef;
-    private Plezamo skripta3;
+    private Plezamo skriptaPlezainKrtaci;
 
     private GameObject HojaLestevRef;
-    private LestevInHoja skripta5;
+    private LestevInHoja skriptaLestev;
 
     private GameObject PlezanjeRef;
-    private Plezamo skripta6;
+    private Plezamo skriptaPlezanje;
 
     private GameObject NamigRef;
-    private DajMiNamig skripta7;
+    private DajMiNamig skriptaNamigi;
 
     private SpriteRenderer zacHojaLrend;
     private GameObject HojaZLref;
@@ -68,8 +68,8 @@ public class GumbPlay : MonoBehaviour
     private GameObject Bronastaref;
 
 
-    private GameObject GumbRef;
-    private CelotnaAnimacija skriptaGumb;
+    private GameObject AnimacijaGumbRef;
+    private CelotnaAnimacija skriptaAnimacija;
 
 
     private SpriteRenderer Hvalarend;
@@ -98,7 +98,7 @@ public class GumbPlay : MonoBehaviour
         dokje = 0;
 
         TerminalRef = GameObject.Find("terminalslon");
-        skripta = TerminalRef.GetComponent<TerminalHandler>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandler>();
         // Expected command order. The names are compared with the GameObject names in the
         // terminal's command list, so renaming a command object breaks the check.
         pravilniUkazi = new List<string>();
@@ -113,22 +113,22 @@ public class GumbPlay : MonoBehaviour
         anim = GetComponent<Animator>();
 
         HojaLestevRef = GameObject.Find("HojaLestev");
-        skripta5 = HojaLestevRef.GetComponent<LestevInHoja>();
+        skriptaLestev = HojaLestevRef.GetComponent<LestevInHoja>();
 
         hojaVedroRef = GameObject.Find("vedroinpunca");
-        skripta4 = hojaVedroRef.GetComponent<HojazVedrom>();
+        skriptaVedro = hojaVedroRef.GetComponent<HojazVedrom>();
 
         PlezanjeRef = GameObject.Find("PuncaPleza");
-        skripta6 = PlezanjeRef.GetComponent<Plezamo>();
+        skriptaPlezanje = PlezanjeRef.GetComponent<Plezamo>();
 
         MiljenjeRef = GameObject.Find("UmazanMiljenje");
-        skripta1 = MiljenjeRef.GetComponent<Milimose>();
+        skriptaMiljenje = MiljenjeRef.GetComponent<Milimose>();
 
         UmivanjeRef = GameObject.Find("SloninMilo");
-        skripta2 = UmivanjeRef.GetComponent<UmivamoSe>();
+        skriptaUmivanje = UmivanjeRef.GetComponent<UmivamoSe>();
 
         NamigRef = GameObject.Find("Namig");
-        skripta7 = NamigRef.GetComponent<DajMiNamig>();
+        skriptaNamigi = NamigRef.GetComponent<DajMiNamig>();
 
 
         HojaZLref = GameObject.Find("HojaLestev");
@@ -172,8 +172,8 @@ public class GumbPlay : MonoBehaviour
         Prevecref = GameObject.Find("namig_to_much");
         Prevecrend = Prevecref.GetComponent<SpriteRenderer>();
 
-        GumbRef = GameObject.Find("AnimacijaGumb");
-        skriptaGumb = GumbRef.GetComponent<CelotnaAnimacija>();
+        AnimacijaGumbRef = GameObject.Find("AnimacijaGumb");
+        skriptaAnimacija = AnimacijaGumbRef.GetComponent<CelotnaAnimacija>();
 
 
 
@@ -202,22 +202,22 @@ public class GumbPlay : MonoBehaviour
             Debug.Log("Konc programa");
             // Medal from hint count: 0 or 1 hints gives gold (3 points), 2 gives silver (2), 3
             // gives bronze (1), and 4 or more restarts the level without points.
-            if(skripta7.kolkrat <= 1)
+            if(skriptaNamigi.kolkrat <= 1)
             {
                 StartCoroutine("Zlata");
                 Tocke.PointsSlon = 3;
             }
-            else if(skripta7.kolkrat <= 2 &&  (skripta7.kolkrat > 1))
+            else if(skriptaNamigi.kolkrat <= 2 &&  (skriptaNamigi.kolkrat > 1))
             {
                 StartCoroutine("Srebrna");
                 Tocke.PointsSlon = 2;
             }
-            else if (skripta7.kolkrat <= 3 && (skripta7.kolkrat > 2))
+            else if (skriptaNamigi.kolkrat <= 3 && (skriptaNamigi.kolkrat > 2))
             {
                 StartCoroutine("Bronasta");
                 Tocke.PointsSlon = 1;
             }
-            else if (skripta7.kolkrat >= 4)
+            else if (skriptaNamigi.kolkrat >= 4)
             {
                 StartCoroutine("Ponovilivel");
             }
@@ -236,10 +236,10 @@ public class GumbPlay : MonoBehaviour
             playprogram = false;
             
             navrhulestve = false;
-            skripta6.PejdNazaj = false;
-            skriptaGumb.HojaL = true;
-            skriptaGumb.HojaV = true;
-            skriptaGumb.Plezanje = true;
+            skriptaPlezanje.PejdNazaj = false;
+            skriptaAnimacija.HojaL = true;
+            skriptaAnimacija.HojaV = true;
+            skriptaAnimacija.Plezanje = true;
             // Reset the draw order so the dirty elephant (order 3) sits on top of the clean and
             // washing sprites before a new run.
             zacHojaLrend.sortingOrder = 0;
@@ -248,7 +248,7 @@ public class GumbPlay : MonoBehaviour
             CistSlonrend.sortingOrder = 0;
             UmazanSlonrend.sortingOrder = 3;
             UmivanjeSlonrend.sortingOrder = 0;
-            foreach (GameObject x in skripta.commandListSlon)
+            foreach (GameObject x in skriptaTerminal.commandListSlon)
             {
                 Debug.Log(x);
             }
@@ -257,7 +257,7 @@ public class GumbPlay : MonoBehaviour
             dokje = 0;
             // dokje ends as the count of leading commands that match the expected order. Example:
             // ukaz6, ukaz4, ukaz3 gives dokje 2, because index 2 expects ukaz1.
-            for (int i = 0; i < skripta.commandListSlon.Count; i++)
+            for (int i = 0; i < skriptaTerminal.commandListSlon.Count; i++)
             {
                 // Indexes past 5 mean more than six commands. Because i only gets this far after
                 // six matches, dokje is already 6 and setting it to i (6) keeps that value.
@@ -271,7 +271,7 @@ public class GumbPlay : MonoBehaviour
 
                 // A list shorter than six stops the loop before pravilniUkazi runs out, so the
                 // index is always in range for both lists.
-                if (skripta.commandListSlon[i].name == pravilniUkazi[i])
+                if (skriptaTerminal.commandListSlon[i].name == pravilniUkazi[i])
                 {
                     dokje = (i +1);
                     
@@ -309,11 +309,11 @@ public class GumbPlay : MonoBehaviour
             {
                 StartCoroutine("Gremdol");
             }
-            else if (dokje == 6 && skripta.commandListSlon.Count == 6)
+            else if (dokje == 6 && skriptaTerminal.commandListSlon.Count == 6)
             {
                 StartCoroutine("Seumije");
             }
-            else if (dokje == 6 && skripta.commandListSlon.Count > 6)
+            else if (dokje == 6 && skriptaTerminal.commandListSlon.Count > 6)
             {
                 StartCoroutine("Seumije1");
             }
@@ -399,74 +399,74 @@ public class GumbPlay : MonoBehaviour
     {
         // Clearing HojaL first releases the actor that HojaL otherwise keeps at its start. The 0.1
         // s wait gives it a frame before its animation starts.
-        skriptaGumb.HojaL = false;      
+        skriptaAnimacija.HojaL = false;      
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11.5f);
         zacHojaLrend.sortingOrder = 0;
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
-        skriptaGumb.HojaL = true;
+        skriptaAnimacija.HojaL = true;
         Napakarend.sortingOrder = 0;
         playprogram = true;
-        skriptaGumb.HojaL = true;
+        skriptaAnimacija.HojaL = true;
         Tocke.CanDragUkaz = true;
     }
     IEnumerator Vedro()
     {
-        skriptaGumb.HojaL = false;
-        skripta4.startMoving = false;
+        skriptaAnimacija.HojaL = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         // The waits are matched to how long each walk or climb takes; shortening one lets the next
         // animation start before the previous actor arrives.
         yield return new WaitForSeconds(11);
         // Clearing HojaV lets HojazVedrom move. While HojaV is true, it resets the bucket walker
         // to its start every frame.
-        skriptaGumb.HojaV = false;
+        skriptaAnimacija.HojaV = false;
         yield return new WaitForSeconds(0.1f);
-        skripta4.StartAnimation();
-        skripta4.startMoving = true;
+        skriptaVedro.StartAnimation();
+        skriptaVedro.startMoving = true;
         yield return new WaitForSeconds(8.5f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
-        skriptaGumb.HojaL = true;
+        skriptaAnimacija.HojaL = true;
         Napakarend.sortingOrder = 0;
         zacHojaLrend.sortingOrder = 0;
         Plezanjerend.sortingOrder = 0;
         zacHojaVrend.sortingOrder = 0;
         playprogram = true;
-        skriptaGumb.HojaL = true;
+        skriptaAnimacija.HojaL = true;
         Tocke.CanDragUkaz = true;
 
     }
     IEnumerator Plezam()
     {
-        skriptaGumb.HojaL = false;
-        skripta4.startMoving = false;
+        skriptaAnimacija.HojaL = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11);
-        skriptaGumb.HojaV = false;
+        skriptaAnimacija.HojaV = false;
         yield return new WaitForSeconds(0.1f);
-        skripta4.startMoving = true;
-        skripta4.StartAnimation();
+        skriptaVedro.startMoving = true;
+        skriptaVedro.StartAnimation();
         
-        skriptaGumb.HojaL = true;
-        skriptaGumb.Plezanje = false;
+        skriptaAnimacija.HojaL = true;
+        skriptaAnimacija.Plezanje = false;
         yield return new WaitForSeconds(7f);
         Plezanjerend.sortingOrder = 5;       
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingGor = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingGor = true;
         // Setting HojaV again sends the bucket walker back to its start once the climbing sprite
         // has taken over.
-        skriptaGumb.HojaV = true;
+        skriptaAnimacija.HojaV = true;
         yield return new WaitForSeconds(7f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
@@ -475,7 +475,7 @@ public class GumbPlay : MonoBehaviour
         // navrhulestve is set and then cleared later in this same coroutine, so other scripts
         // reading it across frames always see false.
         navrhulestve = true;
-        skriptaGumb.Plezanje = true;
+        skriptaAnimacija.Plezanje = true;
         Plezanjerend.sortingOrder = 0;
         zacHojaVrend.sortingOrder = 0;
         zacNazajVrend.sortingOrder = 0;
@@ -485,36 +485,36 @@ public class GumbPlay : MonoBehaviour
     }
     IEnumerator Zajfam()
     {
-        skriptaGumb.HojaL = false;
-        skripta4.startMoving = false;
+        skriptaAnimacija.HojaL = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11f);
-        skriptaGumb.HojaV = false;
+        skriptaAnimacija.HojaV = false;
         yield return new WaitForSeconds(0.1f);
-        skripta4.StartAnimation();
-        skripta4.startMoving = true;
-        skriptaGumb.HojaL = true;
-        skriptaGumb.Plezanje = false;
+        skriptaVedro.StartAnimation();
+        skriptaVedro.startMoving = true;
+        skriptaAnimacija.HojaL = true;
+        skriptaAnimacija.Plezanje = false;
         yield return new WaitForSeconds(7f);
         Plezanjerend.sortingOrder = 5;
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingGor = true;
-        skriptaGumb.HojaV = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingGor = true;
+        skriptaAnimacija.HojaV = true;
         yield return new WaitForSeconds(7f);
-        skripta6.StartAnimationUmivanje();
+        skriptaPlezanje.StartAnimationUmivanje();
         yield return new WaitForSeconds(1.5f);
-        skripta6.StartAnimationUmivanje();
-        skripta1.PredvajajMiljenje();
+        skriptaPlezanje.StartAnimationUmivanje();
+        skriptaMiljenje.PredvajajMiljenje();
         yield return new WaitForSeconds(6.5f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
         Napakarend.sortingOrder = 0;
         playprogram = true;
         navrhulestve = true;
-        skriptaGumb.Plezanje = true;
+        skriptaAnimacija.Plezanje = true;
         Plezanjerend.sortingOrder = 0;
         zacHojaVrend.sortingOrder = 0;
         zacNazajVrend.sortingOrder = 0;
@@ -533,45 +533,45 @@ public class GumbPlay : MonoBehaviour
     /// </summary>
     IEnumerator Gremdol()
     {
-        skriptaGumb.HojaL = false;
-        skripta4.startMoving = false;
+        skriptaAnimacija.HojaL = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11f);
-        skriptaGumb.HojaV = false;
+        skriptaAnimacija.HojaV = false;
         yield return new WaitForSeconds(0.1f);
-        skripta4.StartAnimation();
-        skripta4.startMoving = true;
-        skriptaGumb.HojaL = true;
-        skriptaGumb.Plezanje = false;
+        skriptaVedro.StartAnimation();
+        skriptaVedro.startMoving = true;
+        skriptaAnimacija.HojaL = true;
+        skriptaAnimacija.Plezanje = false;
         yield return new WaitForSeconds(7f);
         Plezanjerend.sortingOrder = 5;
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingGor = true;
-        skriptaGumb.HojaV = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingGor = true;
+        skriptaAnimacija.HojaV = true;
         yield return new WaitForSeconds(7f);
-        skripta6.StartAnimationUmivanje();
+        skriptaPlezanje.StartAnimationUmivanje();
         yield return new WaitForSeconds(1.5f);
-        skripta6.StartAnimationUmivanje();
-        skripta1.PredvajajMiljenje();
+        skriptaPlezanje.StartAnimationUmivanje();
+        skriptaMiljenje.PredvajajMiljenje();
         yield return new WaitForSeconds(6.5f);
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingDol = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingDol = true;
         yield return new WaitForSeconds(5f);
         zacNazajVrend.sortingOrder = 5;
-        skripta6.PejdNazaj = true;
+        skriptaPlezanje.PejdNazaj = true;
         yield return new WaitForSeconds(0.1f);
         Plezanjerend.sortingOrder = 0;
         yield return new WaitForSeconds(6f);
-        skriptaGumb.Plezanje = true;
+        skriptaAnimacija.Plezanje = true;
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3f);
         Napakarend.sortingOrder = 0;
         playprogram = true;
-        skripta6.PejdNazaj = false;
-        skriptaGumb.Plezanje = true;
+        skriptaPlezanje.PejdNazaj = false;
+        skriptaAnimacija.Plezanje = true;
         Plezanjerend.sortingOrder = 0;
         zacHojaVrend.sortingOrder = 0;
         zacNazajVrend.sortingOrder = 0;
@@ -589,48 +589,48 @@ public class GumbPlay : MonoBehaviour
     /// </summary>
     IEnumerator Seumije()
     {
-        skriptaGumb.HojaL = false;
-        skripta4.startMoving = false;
+        skriptaAnimacija.HojaL = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11f);
-        skriptaGumb.HojaV = false;
+        skriptaAnimacija.HojaV = false;
         yield return new WaitForSeconds(0.1f);
-        skripta4.StartAnimation();
-        skripta4.startMoving = true;
-        skriptaGumb.HojaL = true;
-        skriptaGumb.Plezanje = false;
+        skriptaVedro.StartAnimation();
+        skriptaVedro.startMoving = true;
+        skriptaAnimacija.HojaL = true;
+        skriptaAnimacija.Plezanje = false;
         yield return new WaitForSeconds(7f);
         Plezanjerend.sortingOrder = 5;
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingGor = true;
-        skriptaGumb.HojaV = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingGor = true;
+        skriptaAnimacija.HojaV = true;
         yield return new WaitForSeconds(7f);
-        skripta6.StartAnimationUmivanje();
+        skriptaPlezanje.StartAnimationUmivanje();
         yield return new WaitForSeconds(1.5f);
-        skripta6.StartAnimationUmivanje();
-        skripta1.PredvajajMiljenje();      
+        skriptaPlezanje.StartAnimationUmivanje();
+        skriptaMiljenje.PredvajajMiljenje();      
         yield return new WaitForSeconds(5.5f);
         
-            skripta6.StartAnimationGorDol();
-            skripta6.startMovingDol = true;
+            skriptaPlezanje.StartAnimationGorDol();
+            skriptaPlezanje.startMovingDol = true;
         
        
         
         
         yield return new WaitForSeconds(5f);
         zacNazajVrend.sortingOrder = 5;
-        skripta6.PejdNazaj = true;
+        skriptaPlezanje.PejdNazaj = true;
         yield return new WaitForSeconds(0.1f);
         Plezanjerend.sortingOrder = 0;
         yield return new WaitForSeconds(7f);
-        skripta2.PredvajajUmivanje();
+        skriptaUmivanje.PredvajajUmivanje();
         yield return new WaitForSeconds(4f);
-        skripta6.PejdNazaj = false;
+        skriptaPlezanje.PejdNazaj = false;
         alijekonc = true;
-        skriptaGumb.Plezanje = true;
+        skriptaAnimacija.Plezanje = true;
         // Input stays shut while the medal shows; the next scene's Start opens it again.
         Tocke.CanDragUkaz = false;
     }
@@ -641,49 +641,49 @@ public class GumbPlay : MonoBehaviour
     /// </summary>
     IEnumerator Seumije1()
     {
-        skriptaGumb.HojaL = false;
-        skripta4.startMoving = false;
+        skriptaAnimacija.HojaL = false;
+        skriptaVedro.startMoving = false;
         yield return new WaitForSeconds(0.1f);
-        skripta5.StartAnimation();
+        skriptaLestev.StartAnimation();
         zacHojaLrend.sortingOrder = 5;
-        skripta5.startMoving1 = true;
+        skriptaLestev.startMoving1 = true;
         yield return new WaitForSeconds(11f);
-        skriptaGumb.HojaV = false;
+        skriptaAnimacija.HojaV = false;
         yield return new WaitForSeconds(0.1f);
-        skripta4.StartAnimation();
-        skripta4.startMoving = true;
-        skriptaGumb.HojaL = true;
-        skriptaGumb.Plezanje = false;
+        skriptaVedro.StartAnimation();
+        skriptaVedro.startMoving = true;
+        skriptaAnimacija.HojaL = true;
+        skriptaAnimacija.Plezanje = false;
         yield return new WaitForSeconds(7f);
         Plezanjerend.sortingOrder = 5;
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingGor = true;
-        skriptaGumb.HojaV = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingGor = true;
+        skriptaAnimacija.HojaV = true;
         yield return new WaitForSeconds(7f);
         Plezanjerend.sortingOrder = 5;
-        skripta6.StartAnimationUmivanje();
+        skriptaPlezanje.StartAnimationUmivanje();
         yield return new WaitForSeconds(1.5f);
-        skripta6.StartAnimationUmivanje();
-        skripta1.PredvajajMiljenje();
+        skriptaPlezanje.StartAnimationUmivanje();
+        skriptaMiljenje.PredvajajMiljenje();
 
         yield return new WaitForSeconds(5.5f);
 
-        skripta6.StartAnimationGorDol();
-        skripta6.startMovingDol = true;
+        skriptaPlezanje.StartAnimationGorDol();
+        skriptaPlezanje.startMovingDol = true;
 
 
 
 
         yield return new WaitForSeconds(5f);
         zacNazajVrend.sortingOrder = 5;
-        skripta6.PejdNazaj = true;
+        skriptaPlezanje.PejdNazaj = true;
         yield return new WaitForSeconds(0.1f);
         Plezanjerend.sortingOrder = 0;
         yield return new WaitForSeconds(7f);
-        skriptaGumb.Plezanje = true;
-        skripta2.PredvajajUmivanje();
+        skriptaAnimacija.Plezanje = true;
+        skriptaUmivanje.PredvajajUmivanje();
         yield return new WaitForSeconds(4f);
-        skripta6.PejdNazaj = false;
+        skriptaPlezanje.PejdNazaj = false;
         Predolgrend.sortingOrder = 10;
 
         yield return new WaitForSeconds(5f);
@@ -695,8 +695,8 @@ public class GumbPlay : MonoBehaviour
         UmazanSlonrend.sortingOrder = 3;
         UmivanjeSlonrend.sortingOrder = 0;
         playprogram = true;
-        skriptaGumb.HojaL = true;
-        skriptaGumb.HojaV = true;
+        skriptaAnimacija.HojaL = true;
+        skriptaAnimacija.HojaV = true;
         Tocke.CanDragUkaz = true;
 
 

@@ -13,17 +13,17 @@ public class HojazVedrom : MonoBehaviour
     private float currentY;
     public bool startMoving;
 
-    private SpriteRenderer rend;
+    private SpriteRenderer HojaPoLestvirend;
     private GameObject HojaPoLestviref;
 
-    private SpriteRenderer rend1;
+    private SpriteRenderer Hojavedrorend;
     private GameObject Hojavedroref;
 
-    private GameObject GumbRef;
-    private CelotnaAnimacija skripta1;
+    private GameObject AnimacijaGumbRef;
+    private CelotnaAnimacija skriptaAnimacija;
 
     private GameObject GumbPlayRef;
-    private GumbPlay skripta2;
+    private GumbPlay skriptaPlay;
     // Start is called before the first frame update
     void Start()
     {
@@ -32,31 +32,31 @@ public class HojazVedrom : MonoBehaviour
         startMoving = false;
         anim = GetComponent<Animator>();
         HojaPoLestviref = GameObject.Find("PuncaPleza");
-        rend = HojaPoLestviref.GetComponent<SpriteRenderer>();
-        rend.sortingOrder = 0;
+        HojaPoLestvirend = HojaPoLestviref.GetComponent<SpriteRenderer>();
+        HojaPoLestvirend.sortingOrder = 0;
 
         Hojavedroref = GameObject.Find("vedroinpunca");
-        rend1 = Hojavedroref.GetComponent<SpriteRenderer>();
+        Hojavedrorend = Hojavedroref.GetComponent<SpriteRenderer>();
 
-        GumbRef = GameObject.Find("AnimacijaGumb");
-        skripta1 = GumbRef.GetComponent<CelotnaAnimacija>();
+        AnimacijaGumbRef = GameObject.Find("AnimacijaGumb");
+        skriptaAnimacija = AnimacijaGumbRef.GetComponent<CelotnaAnimacija>();
 
         GumbPlayRef = GameObject.Find("Gumb");
-        skripta2 = GumbPlayRef.GetComponent<GumbPlay>();
+        skriptaPlay = GumbPlayRef.GetComponent<GumbPlay>();
     }
 
     void Update()
     {
         // Stays at its start while play is possible and the program is idle, so every run begins
         // from the same spot.
-        if (skripta1.alijelahkopritisnim && skripta2.playprogram)
+        if (skriptaAnimacija.alijelahkopritisnim && skriptaPlay.playprogram)
         {
             currentX = -11.63f;
             currentY = -1.44f;
             transform.position = new Vector2(currentX, currentY);
 
         }
-        if (skripta1.HojaV)
+        if (skriptaAnimacija.HojaV)
         {
             currentX = -11.63f;
             currentY = -1.44f;
@@ -66,11 +66,11 @@ public class HojazVedrom : MonoBehaviour
 
         // Moves 0.04 units per frame, so speed depends on frame rate. From -11.63 to -0.29 takes
         // about 284 frames, which GumbPlay's fixed waits assume.
-        if (startMoving && currentX < -0.29f && !skripta1.HojaV)
+        if (startMoving && currentX < -0.29f && !skriptaAnimacija.HojaV)
         {
             
-            rend1.sortingOrder = 5;
-            rend.sortingOrder = 0;
+            Hojavedrorend.sortingOrder = 5;
+            HojaPoLestvirend.sortingOrder = 0;
             
             currentX = currentX + 0.04f;
                 transform.position = new Vector2(currentX, currentY);
@@ -84,8 +84,8 @@ public class HojazVedrom : MonoBehaviour
         if (currentX >= -0.29f)
         {
             startMoving =false;
-            rend.sortingOrder = 5;
-            rend1.sortingOrder = 0;
+            HojaPoLestvirend.sortingOrder = 5;
+            Hojavedrorend.sortingOrder = 0;
 
               anim.SetBool("HodiV", false);
         }
@@ -94,6 +94,6 @@ public class HojazVedrom : MonoBehaviour
     public void StartAnimation()
     {
       anim.SetBool("HodiV", true);
-       rend1.sortingOrder = 5;
+       Hojavedrorend.sortingOrder = 5;
     }
 }

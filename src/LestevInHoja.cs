@@ -17,20 +17,20 @@ public class LestevInHoja : MonoBehaviour
 	public bool startMoving1;
 	public bool GremNazaj;
     private GameObject BrezLRef;
-    private BrezLestve skripta;
+    private BrezLestve skriptaBrezLestve;
 
-    private GameObject GumbRef;
-    private CelotnaAnimacija skripta1;
+    private GameObject AnimacijaGumbRef;
+    private CelotnaAnimacija skriptaAnimacija;
 
     private GameObject GumbPlayRef;
-    private GumbPlay skripta2;
+    private GumbPlay skriptaPlay;
 
-    private SpriteRenderer rend;
+    private SpriteRenderer Lestevrend;
     private GameObject Lestevref;
 
-    private SpriteRenderer rend1;
+    private SpriteRenderer Nazajrend;
     private GameObject Nazajref;
-    private SpriteRenderer rend2;
+    private SpriteRenderer HojaLojtrarend;
     private GameObject HojaLojtraref;
 
     // Start is called before the first frame update
@@ -43,26 +43,26 @@ public class LestevInHoja : MonoBehaviour
 
 		anim = GetComponent<Animator>();
         Lestevref = GameObject.Find("lestev");
-        rend = Lestevref.GetComponent<SpriteRenderer>();
+        Lestevrend = Lestevref.GetComponent<SpriteRenderer>();
         // The ladder sprite stays hidden until the walk reaches its end point, where Update shows
         // it again.
         Lestevref.gameObject.SetActive(false);
 
         //precej drgac delujeta mi lestev in nazaj, tu mam torej nazaj in skripto z njim
         BrezLRef = GameObject.Find("Hrbet");
-        skripta = BrezLRef.GetComponent<BrezLestve>();
+        skriptaBrezLestve = BrezLRef.GetComponent<BrezLestve>();
 
         GumbPlayRef = GameObject.Find("Gumb");
-        skripta2 = GumbPlayRef.GetComponent<GumbPlay>();
+        skriptaPlay = GumbPlayRef.GetComponent<GumbPlay>();
 
-        GumbRef = GameObject.Find("AnimacijaGumb");
-        skripta1 = GumbRef.GetComponent<CelotnaAnimacija>();
+        AnimacijaGumbRef = GameObject.Find("AnimacijaGumb");
+        skriptaAnimacija = AnimacijaGumbRef.GetComponent<CelotnaAnimacija>();
 
         Nazajref = GameObject.Find("Hrbet");
-        rend1 = Nazajref.GetComponent<SpriteRenderer>();
+        Nazajrend = Nazajref.GetComponent<SpriteRenderer>();
 
         HojaLojtraref = GameObject.Find("HojaLestev");
-        rend2 = HojaLojtraref.GetComponent<SpriteRenderer>();
+        HojaLojtrarend = HojaLojtraref.GetComponent<SpriteRenderer>();
 
     }
 
@@ -71,17 +71,17 @@ public class LestevInHoja : MonoBehaviour
     {
         // While a program is being played, every frame pins her at the start point and hides the
         // ladder, so the walk restarts from x = -11.43.
-        if (skripta1.alijelahkopritisnim && skripta2.playprogram)
+        if (skriptaAnimacija.alijelahkopritisnim && skriptaPlay.playprogram)
         {
             currentX = -11.43f;
             currentY = -1.44f;
 
             transform.position = new Vector2(currentX, currentY);
-            rend2.sortingOrder = 0;
+            HojaLojtrarend.sortingOrder = 0;
             Lestevref.gameObject.SetActive(false);
         }
 
-        if (skripta1.HojaL == true)
+        if (skriptaAnimacija.HojaL == true)
         {
             currentX = -11.43f;
             currentY = -1.44f;
@@ -97,7 +97,7 @@ public class LestevInHoja : MonoBehaviour
             {
                 currentX += 0.05f;
                 transform.position = new Vector2(currentX, currentY);
-                rend1.sortingOrder = 0;
+                Nazajrend.sortingOrder = 0;
                 GremNazaj = false;
             }
         }
@@ -107,9 +107,9 @@ public class LestevInHoja : MonoBehaviour
         // currentX.
         if (currentX >= -0.29f)
         {
-            rend.sortingOrder = 4;
-            rend2.sortingOrder = 0;
-            rend1.sortingOrder = 5;
+            Lestevrend.sortingOrder = 4;
+            HojaLojtrarend.sortingOrder = 0;
+            Nazajrend.sortingOrder = 5;
             Lestevref.gameObject.SetActive(true);
             // Stops the walking animation; StartAnimation sets the same flag to true.
             anim.SetBool("AliHodiZLestev", false);

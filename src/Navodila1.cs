@@ -6,26 +6,26 @@ using UnityEngine;
 public class Navodila1 : MonoBehaviour
 {
     private SpriteRenderer navodilarend;
-    private SpriteRenderer navodila1rend;
-    private GameObject navodila1ref;
+    private SpriteRenderer navodila2rend;
+    private GameObject navodila2ref;
 
-    private GameObject GumbRef;
-    private CelotnaAnimacija skripta1;
+    private GameObject AnimacijaGumbRef;
+    private CelotnaAnimacija skriptaAnimacija;
 
     // Start is called before the first frame update
     void Start()
     {
         navodilarend = GetComponent<SpriteRenderer>();
 
-        navodila1ref = GameObject.Find("navod_slon_2");
-        navodila1rend = navodila1ref.GetComponent<SpriteRenderer>();
+        navodila2ref = GameObject.Find("navod_slon_2");
+        navodila2rend = navodila2ref.GetComponent<SpriteRenderer>();
 
         navodilarend.sortingOrder = 20;
-        GumbRef = GameObject.Find("AnimacijaGumb");
-        skripta1 = GumbRef.GetComponent<CelotnaAnimacija>();
+        AnimacijaGumbRef = GameObject.Find("AnimacijaGumb");
+        skriptaAnimacija = AnimacijaGumbRef.GetComponent<CelotnaAnimacija>();
         // Blocks the animation button until the second card has been clicked, which sets this flag
         // back to true.
-        skripta1.alijelahkopritisnim = false;
+        skriptaAnimacija.alijelahkopritisnim = false;
     }
 
     // Update is called once per frame
@@ -37,6 +37,6 @@ public class Navodila1 : MonoBehaviour
     private void OnMouseDown()
     {
         navodilarend.sortingOrder = 0;
-        navodila1rend.sortingOrder = 10;
+        navodila2rend.sortingOrder = 10;
     }
 }

@@ -6,15 +6,15 @@ using UnityEngine;
 public class Navodilo2Slon : MonoBehaviour
 {
     private SpriteRenderer navodilarend;
-    private GameObject GumbRef;
-    private CelotnaAnimacija skripta1;
+    private GameObject AnimacijaGumbRef;
+    private CelotnaAnimacija skriptaAnimacija;
 
     // Start is called before the first frame update
     void Start()
     {
         navodilarend = GetComponent<SpriteRenderer>();
-        GumbRef = GameObject.Find("AnimacijaGumb");
-        skripta1 = GumbRef.GetComponent<CelotnaAnimacija>();
+        AnimacijaGumbRef = GameObject.Find("AnimacijaGumb");
+        skriptaAnimacija = AnimacijaGumbRef.GetComponent<CelotnaAnimacija>();
     }
 
     // Update is called once per frame
@@ -26,6 +26,6 @@ public class Navodilo2Slon : MonoBehaviour
     private void OnMouseDown()
     {
         navodilarend.sortingOrder = 0;
-        skripta1.alijelahkopritisnim = true;
+        skriptaAnimacija.alijelahkopritisnim = true;
     }
 }

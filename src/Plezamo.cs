@@ -17,24 +17,24 @@ public class Plezamo : MonoBehaviour
 	public bool startMovingGor;
 	public bool startMovingDol;
     private GameObject VedroNazajRef;
-    private NazajHojaVedro skripta;
+    private NazajHojaVedro skriptaNazajVedro;
 
     private GameObject GumbRef;
-    private GumbPlay skripta1;
+    private GumbPlay skriptaPlay;
 
 
     public bool PejdNazaj;
 
     //za spremembo reda
-    private SpriteRenderer rend;
+    private SpriteRenderer Nazajrend;
     private GameObject Nazajref;
 
     //za spremembo reda
-    private SpriteRenderer rend1;
+    private SpriteRenderer Plezamorend;
     private GameObject Plezamoref;
 
-    private GameObject Gumb1Ref;
-    private CelotnaAnimacija skripta2;
+    private GameObject AnimacijaGumbRef;
+    private CelotnaAnimacija skriptaAnimacija;
 
     // Start is called before the first frame update
     void Start()
@@ -48,21 +48,21 @@ public class Plezamo : MonoBehaviour
 		anim = GetComponent<Animator>();
 
         Nazajref = GameObject.Find("NazajVedroHoja");
-        rend = Nazajref.GetComponent<SpriteRenderer>();
+        Nazajrend = Nazajref.GetComponent<SpriteRenderer>();
        
-        Gumb1Ref = GameObject.Find("AnimacijaGumb");
-        skripta2 = Gumb1Ref.GetComponent<CelotnaAnimacija>();
+        AnimacijaGumbRef = GameObject.Find("AnimacijaGumb");
+        skriptaAnimacija = AnimacijaGumbRef.GetComponent<CelotnaAnimacija>();
 
         VedroNazajRef = GameObject.Find("NazajVedroHoja");
-		skripta = VedroNazajRef.GetComponent<NazajHojaVedro>();
+		skriptaNazajVedro = VedroNazajRef.GetComponent<NazajHojaVedro>();
 
         GumbRef = GameObject.Find("Gumb");
-        skripta1 = GumbRef.GetComponent<GumbPlay>();
+        skriptaPlay = GumbRef.GetComponent<GumbPlay>();
 
-        rend.sortingOrder = 0;
+        Nazajrend.sortingOrder = 0;
 
         Plezamoref = GameObject.Find("PuncaPleza");
-        rend1 = Plezamoref.GetComponent<SpriteRenderer>();
+        Plezamorend = Plezamoref.GetComponent<SpriteRenderer>();
 
     }
 
@@ -71,23 +71,23 @@ public class Plezamo : MonoBehaviour
     {
         // Any of these three states pins her at the foot of the ladder every frame, so she cannot
         // climb while they stay true.
-        if(skripta1.playprogram && skripta2.alijelahkopritisnim == true)
+        if(skriptaPlay.playprogram && skriptaAnimacija.alijelahkopritisnim == true)
         {
             currentX = -0.26f;
             currentY = -1.44f;
             transform.position = new Vector2(currentX, currentY);
-            skripta.PejdNazajV = false;
+            skriptaNazajVedro.PejdNazajV = false;
         }
 
-        if(skripta2.Plezanje == true)
+        if(skriptaAnimacija.Plezanje == true)
         {
             currentX = -0.26f;
             currentY = -1.44f;
             transform.position = new Vector2(currentX, currentY);
-            skripta.PejdNazajV = false;
+            skriptaNazajVedro.PejdNazajV = false;
         }
 
-        if(skripta1.navrhulestve == true)
+        if(skriptaPlay.navrhulestve == true)
         {
             currentX = -0.26f;
             currentY = -1.44f;
@@ -97,7 +97,7 @@ public class Plezamo : MonoBehaviour
 
         if (startMovingGor == true)
         {
-            rend1.sortingOrder = 5;
+            Plezamorend.sortingOrder = 5;
 
             // 0.007142857 is 1/140: climbing from -1.44 to 0.3 takes about 244 frames.
             currentY += 0.007142857f;
@@ -116,7 +116,7 @@ public class Plezamo : MonoBehaviour
         {
             currentY -= 0.01f;
             transform.position = new Vector2(currentX, currentY);
-            rend1.sortingOrder = 5;
+            Plezamorend.sortingOrder = 5;
         }
 
         // Likewise the !startMovingGor test lets a climb start from the bottom without being
@@ -132,9 +132,9 @@ public class Plezamo : MonoBehaviour
         // sprite.
         if (PejdNazaj == true)
         {
-            rend1.sortingOrder = 0;
-            rend.sortingOrder = 5;
-            skripta.PejdNazajV = true;
+            Plezamorend.sortingOrder = 0;
+            Nazajrend.sortingOrder = 5;
+            skriptaNazajVedro.PejdNazajV = true;
         }
 
        
@@ -154,7 +154,7 @@ public class Plezamo : MonoBehaviour
 
     IEnumerator MiljenjeRoka()
     {
-        rend1.sortingOrder = 5;
+        Plezamorend.sortingOrder = 5;
         anim.SetBool("AliKrtaci", true);
         // Scrubbing lasts 5.5 seconds before the flag is cleared.
         yield return new WaitForSeconds(5.5f);

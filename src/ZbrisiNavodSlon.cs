@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class ZbrisiNavodSlon : MonoBehaviour
 {
-    private GameObject Navodiloref;
+    private GameObject NavodilaSlonref;
     private NavodilaSonGumb skripta;
     private SpriteRenderer Navodilarend;
     private GameObject Navodilaref;
@@ -10,8 +10,8 @@ public class ZbrisiNavodSlon : MonoBehaviour
     void Start()
     {
 
-        Navodiloref = GameObject.Find("NavodilaSlon");
-        skripta = Navodiloref.GetComponent<NavodilaSonGumb>();
+        NavodilaSlonref = GameObject.Find("NavodilaSlon");
+        skripta = NavodilaSlonref.GetComponent<NavodilaSonGumb>();
         Navodilaref = GameObject.Find("navodila_slonN");
         Navodilarend = Navodilaref.GetComponent<SpriteRenderer>();
 
