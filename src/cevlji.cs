@@ -5,7 +5,7 @@ using UnityEngine.UI;
 public class cevlji : MonoBehaviour
 {
     public bool check_cevli;
-    hlace skripta2;
+    hlace skriptaHlace;
     public GameObject hlaceobjekt;
     SpriteRenderer navodCrend;
     GameObject navodCref;
@@ -17,8 +17,8 @@ public class cevlji : MonoBehaviour
     {
         check_cevli = false;
 
-        skripta2 = hlaceobjekt.GetComponent<hlace>();
-        Debug.Log(skripta2.check_hlace);
+        skriptaHlace = hlaceobjekt.GetComponent<hlace>();
+        Debug.Log(skriptaHlace.check_hlace);
 
         navodCref = GameObject.Find("3");
         navodCrend = navodCref.GetComponent<SpriteRenderer>();
@@ -36,7 +36,7 @@ public class cevlji : MonoBehaviour
 
     void OnMouseDown()
     {
-        if (skripta2.check_hlace)
+        if (skriptaHlace.check_hlace)
         {
             transform.position = new Vector2(-1.225f, -3.6f);
             check_cevli = true;

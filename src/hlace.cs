@@ -6,7 +6,7 @@ using UnityEngine;
 public class hlace : MonoBehaviour
 {
     public bool check_hlace;
-    private majca skripta;
+    private majca skriptaMajca;
 
     public GameObject majcaobjekt;
 
@@ -19,8 +19,8 @@ public class hlace : MonoBehaviour
     {
         check_hlace = false;
         // Requires majcaobjekt to be assigned in the inspector with a majca component.
-        skripta = majcaobjekt.GetComponent<majca>();
-        Debug.Log(skripta.check_majca);
+        skriptaMajca = majcaobjekt.GetComponent<majca>();
+        Debug.Log(skriptaMajca.check_majca);
         navodHref = GameObject.Find("2");
         navodHrend = navodHref.GetComponent<SpriteRenderer>();
         navodCref = GameObject.Find("3");
@@ -38,7 +38,7 @@ public class hlace : MonoBehaviour
     void OnMouseDown()
     {
         // Enforces order: the shirt must be placed before the trousers.
-        if (skripta.check_majca == true)
+        if (skriptaMajca.check_majca == true)
         {
             transform.position = new Vector2(-1.2f, -1.3f);
             check_hlace = true;

@@ -8,7 +8,7 @@ public class kopalnica : MonoBehaviour
     public bool check_navodilo;
 
     GameObject NavodilaRef;
-    gumb_ugasne_navodilaKopalnica skripta1;
+    gumb_ugasne_navodilaKopalnica skriptaUgasne;
 
     private SpriteRenderer navodilorend;
     private GameObject navodiloref;
@@ -25,7 +25,7 @@ public class kopalnica : MonoBehaviour
         majcarend = majcaref.GetComponent<SpriteRenderer>();
         NavodilaRef = GameObject.Find("navod_kopalnica");
         // Requires "navod_kopalnica" to carry gumb_ugasne_navodilaKopalnica.
-        skripta1 = NavodilaRef.GetComponent<gumb_ugasne_navodilaKopalnica>();
+        skriptaUgasne = NavodilaRef.GetComponent<gumb_ugasne_navodilaKopalnica>();
 
 
     }
@@ -36,12 +36,12 @@ public class kopalnica : MonoBehaviour
        
 
         // Polls the close button every frame; resetting Prikazi keeps this to one pass per click.
-        if (skripta1.Prikazi == true)
+        if (skriptaUgasne.Prikazi == true)
         {
             majcarend.sortingOrder = 100; //majica je gor
             // majca checks this before the shirt can be placed.
             check_navodilo = true;
-            skripta1.Prikazi = false;
+            skriptaUgasne.Prikazi = false;
             
         }
     }

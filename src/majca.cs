@@ -6,7 +6,7 @@ using UnityEngine;
 public class majca : MonoBehaviour
 {
     public bool check_majca;
-    private kopalnica skripta;
+    private kopalnica skriptaKopalnica;
 
     public GameObject aobjekt;
     private SpriteRenderer navodMrend;
@@ -18,7 +18,7 @@ public class majca : MonoBehaviour
     void Start()
     {
         check_majca = false;
-        skripta = aobjekt.GetComponent<kopalnica>();
+        skriptaKopalnica = aobjekt.GetComponent<kopalnica>();
         navodMref = GameObject.Find("1");
         navodMrend = navodMref.GetComponent<SpriteRenderer>();
         navodHref = GameObject.Find("2");
@@ -35,7 +35,7 @@ public class majca : MonoBehaviour
     void OnMouseDown()
     {
         // Only works after the bathroom instructions have been closed.
-        if(skripta.check_navodilo == true)
+        if(skriptaKopalnica.check_navodilo == true)
         {
             // Fixed world position where the shirt sits on the character.
             transform.position = new Vector2(-1.21f,0f);

@@ -8,13 +8,13 @@ using UnityEngine;
 public class oblaki_navodila : MonoBehaviour
 {
     // skripte potrebne za preverjanje če je bilo nekaj pravilno oblečeno
-    private majca skripta;
+    private majca skriptaMajca;
     public GameObject majcaobjekt;
-    private hlace skripta2;
+    private hlace skriptaHlace;
     public GameObject hlaceobjekt;
-    private cevlji skripta3;
+    private cevlji skriptaCevlji;
     public GameObject cevljiobjekt;
-    private zobna1 skripta4;
+    private zobna1 skriptaZobna;
     public GameObject zobnaobjkt;
 
     private SpriteRenderer rend;

@@ -6,12 +6,12 @@ public class zobna1 : MonoBehaviour
 	//stanje grumba
 	public bool check_zobna;
 
-	majca skripta;
+	majca skriptaMajca;
 	public GameObject majcaobjekt;
 
-	hlace skripta2;
+	hlace skriptaHlace;
 	public GameObject hlaceobjekt;
-	cevlji skripta3;
+	cevlji skriptaCevlji;
 	public GameObject cevljiobjekt;
 
     // Start is called before the first frame update
@@ -20,22 +20,22 @@ public class zobna1 : MonoBehaviour
         check_zobna = false;
 
 		//pridobitev stanja majca
-		skripta = majcaobjekt.GetComponent<majca>();
-		Debug.Log(skripta.check_majca);
+		skriptaMajca = majcaobjekt.GetComponent<majca>();
+		Debug.Log(skriptaMajca.check_majca);
 
 		//pridobitev stanja hlace
-		skripta2 = hlaceobjekt.GetComponent<hlace>();
-		Debug.Log(skripta2.check_hlace);
+		skriptaHlace = hlaceobjekt.GetComponent<hlace>();
+		Debug.Log(skriptaHlace.check_hlace);
 
 		//pridobitev stanja cevlji
-		skripta3 = cevljiobjekt.GetComponent<cevlji>();
-		Debug.Log(skripta3.check_cevli);
+		skriptaCevlji = cevljiobjekt.GetComponent<cevlji>();
+		Debug.Log(skriptaCevlji.check_cevli);
     }
     private void OnMouseDown()
     {
-        //ta skripta se pokliče, ko se pritisne na gumb
+        //ta skriptaMajca se pokliče, ko se pritisne na gumb
 
-		if(skripta3.check_cevli==true)
+		if(skriptaCevlji.check_cevli==true)
 			SceneManager.LoadScene("umivanjezob");
 
     }
