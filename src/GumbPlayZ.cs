@@ -12,9 +12,9 @@ using UnityEngine.SceneManagement;
 public class GumbPlayZ : MonoBehaviour
 {
     private GameObject TerminalRef;
-    private TerminalHandlerZirafa skripta10;
+    private TerminalHandlerZirafa skriptaTerminal;
     private GameObject NamigiRef;
-    private namigiZirafa skripta7;
+    private namigiZirafa skriptaNamigi;
     /// <summary>
     /// Public, but Start always rebuilds it, so any values set in the Inspector are replaced.
     /// </summary>
@@ -34,15 +34,15 @@ public class GumbPlayZ : MonoBehaviour
     /// </summary>
     bool alijeprou;
     private GameObject HojaRef;
-    private HojaLevoDesnoZ skripta;
+    private HojaLevoDesnoZ skriptaDesno;
     private GameObject DolRef;
-    private HojaNaprejZ skripta11;
+    private HojaNaprejZ skriptaDol;
     private GameObject ZirafaDesnoRef;
-    private ZirafaHojaDesno skripta4;
+    private ZirafaHojaDesno skriptaZirafaDesno;
     private GameObject GorRef;
-    private ZHojaGor skripta1;
+    private ZHojaGor skriptaGor;
     private GameObject ZirafaGorRef;
-    private ZirafaGorHoja skripta5;
+    private ZirafaGorHoja skriptaZirafaGor;
     /// <summary>
     /// Pose flags. Start and OnMouseDown set them to an initial pattern, and each failing coroutine
     /// puts the ones it changed back, so the next press starts from the same pattern.
@@ -81,9 +81,9 @@ public class GumbPlayZ : MonoBehaviour
         // the GetComponent call on the next line throws, and Start stops before the rest of the
         // fields are filled.
         TerminalRef = GameObject.Find("terminalzirafa");
-        skripta10 = TerminalRef.GetComponent<TerminalHandlerZirafa>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandlerZirafa>();
         NamigiRef = GameObject.Find("NamigiZirafa");
-        skripta7 = NamigiRef.GetComponent<namigiZirafa>();
+        skriptaNamigi = NamigiRef.GetComponent<namigiZirafa>();
         Dokje = 0;
         kolkukazov = 0;
         alijeprou = true;
@@ -137,15 +137,15 @@ public class GumbPlayZ : MonoBehaviour
         // "PuncaDesno" supplies both the walking component here and NaprejHojarend below; the same
         // is true of "PuncaDol", "PuncaGor", "Zavezana" and "NaprejZirafa".
         HojaRef = GameObject.Find("PuncaDesno");
-        skripta = HojaRef.GetComponent<HojaLevoDesnoZ>();
+        skriptaDesno = HojaRef.GetComponent<HojaLevoDesnoZ>();
         DolRef = GameObject.Find("PuncaDol");
-        skripta11 = DolRef.GetComponent<HojaNaprejZ>();
+        skriptaDol = DolRef.GetComponent<HojaNaprejZ>();
         ZirafaDesnoRef = GameObject.Find("Zavezana");
-        skripta4 = ZirafaDesnoRef.GetComponent<ZirafaHojaDesno>();
+        skriptaZirafaDesno = ZirafaDesnoRef.GetComponent<ZirafaHojaDesno>();
         GorRef = GameObject.Find("PuncaGor");
-        skripta1 = GorRef.GetComponent<ZHojaGor>();
+        skriptaGor = GorRef.GetComponent<ZHojaGor>();
         ZirafaGorRef = GameObject.Find("NaprejZirafa");
-        skripta5 = ZirafaGorRef.GetComponent<ZirafaGorHoja>();
+        skriptaZirafaGor = ZirafaGorRef.GetComponent<ZirafaGorHoja>();
         Naprejref = GameObject.Find("PuncaDesno");
         NaprejHojarend = Naprejref.GetComponent<SpriteRenderer>();
         DolHojaref = GameObject.Find("PuncaDol");
@@ -177,24 +177,24 @@ public class GumbPlayZ : MonoBehaviour
             // Points from hints used: up to 2 gives 3 points, 3 to 5 gives 2, 6 to 8 gives 1. Nine
             // or more leaves PointsZirafa unchanged and only loads the scene. For example,
             // st_namigov = 4 gives 2 points.
-            if (skripta7.st_namigov <= 2)
+            if (skriptaNamigi.st_namigov <= 2)
             {
                 Tocke.PointsZirafa = 3;
                 // Scene 8 is loaded by build index, so reordering the build settings changes which
                 // scene follows.
                 SceneManager.LoadScene(8);
             }
-            else if (skripta7.st_namigov <= 5 && skripta7.st_namigov > 2)
+            else if (skriptaNamigi.st_namigov <= 5 && skriptaNamigi.st_namigov > 2)
             {
                 Tocke.PointsZirafa = 2;
                 SceneManager.LoadScene(8);
             }
-            else if (skripta7.st_namigov <= 8 && skripta7.st_namigov > 5)
+            else if (skriptaNamigi.st_namigov <= 8 && skriptaNamigi.st_namigov > 5)
             {
                 Tocke.PointsZirafa = 1;
                 SceneManager.LoadScene(8);
             }
-            else if (skripta7.st_namigov >= 9)
+            else if (skriptaNamigi.st_namigov >= 9)
             {
                 SceneManager.LoadScene(8);
             }
@@ -225,7 +225,7 @@ public class GumbPlayZ : MonoBehaviour
             // A fresh list, so entries from the previous press do not shift the indices compared
             // below.
             pretvorjeniUkazi = new List<string>();
-            foreach (GameObject ukaz in skripta10.commandListZirafa)
+            foreach (GameObject ukaz in skriptaTerminal.commandListZirafa)
                 Debug.Log(ukaz);
             // The body runs exactly once. Every way out of the for pass clears alijeprou: a break
             // on a mismatch, the last index, or an empty list.
@@ -233,19 +233,19 @@ public class GumbPlayZ : MonoBehaviour
             {
                 // With no tiles the for loop never runs. kolkukazov stays 0, and NicProu shows the
                 // error.
-                if (skripta10.commandListZirafa.Count == 0)
+                if (skriptaTerminal.commandListZirafa.Count == 0)
                 {
                     alijeprou = false;
                 }
                 // Worked example: tiles [zirafa2, zirafa4, zirafa3] expand to 1,1,4,1,1,1,1,1. All
                 // eight match the start of pravilniUkazi, so kolkukazov = 8, Dokje = 3, and Prou8
                 // plays.
-                for (int i = 0; i < skripta10.commandListZirafa.Count; i++)
+                for (int i = 0; i < skriptaTerminal.commandListZirafa.Count; i++)
                 {
                     // Tiles are matched by exact GameObject name. A tile whose name matches none
                     // of the branches adds no steps, does not end the pass, and does not advance
                     // Dokje.
-                    if (skripta10.commandListZirafa[i].name == "zirafa1")
+                    if (skriptaTerminal.commandListZirafa[i].name == "zirafa1")
                     {
                         // This bound keeps index kolkukazov inside pravilniUkazi for the
                         // comparison below. When all 25 steps are already used, the tile is not
@@ -272,7 +272,7 @@ public class GumbPlayZ : MonoBehaviour
                         }
                         else { alijeprou = false; break; }
                     }
-                    else if (skripta10.commandListZirafa[i].name == "zirafa2")
+                    else if (skriptaTerminal.commandListZirafa[i].name == "zirafa2")
                     {
                         // A zirafa2 tile stands for two single zirafa1 steps. It needs two free
                         // places in pravilniUkazi.
@@ -302,7 +302,7 @@ public class GumbPlayZ : MonoBehaviour
                         }
                         else { alijeprou = false; break; }
                     }
-                    else if (skripta10.commandListZirafa[i].name == "zirafa3")
+                    else if (skriptaTerminal.commandListZirafa[i].name == "zirafa3")
                     {
                         // A zirafa3 tile stands for five zirafa1 steps. Example: as the first
                         // tile, steps 0 and 1 match, but step 2 expects zirafa4. kolkukazov stays
@@ -347,7 +347,7 @@ public class GumbPlayZ : MonoBehaviour
                         }
                         else { alijeprou = false; break; }
                     }
-                    else if (skripta10.commandListZirafa[i].name == "zirafa4")
+                    else if (skriptaTerminal.commandListZirafa[i].name == "zirafa4")
                     {
                         // zirafa4, zirafa5 and zirafa6 each count as one step of their own name.
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
@@ -363,7 +363,7 @@ public class GumbPlayZ : MonoBehaviour
                         }
                         else { alijeprou = false; break; }
                     }
-                    else if (skripta10.commandListZirafa[i].name == "zirafa5")
+                    else if (skriptaTerminal.commandListZirafa[i].name == "zirafa5")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -378,7 +378,7 @@ public class GumbPlayZ : MonoBehaviour
                         }
                         else { alijeprou = false; break; }
                     }
-                    else if (skripta10.commandListZirafa[i].name == "zirafa6")
+                    else if (skriptaTerminal.commandListZirafa[i].name == "zirafa6")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -395,7 +395,7 @@ public class GumbPlayZ : MonoBehaviour
                     }
                     // After the last tile the pass ends even if every step matched. This is what
                     // stops the while loop on a fully correct program.
-                    if (i == skripta10.commandListZirafa.Count - 1)
+                    if (i == skriptaTerminal.commandListZirafa.Count - 1)
                     {
                         alijeprou = false;
                     }
@@ -509,11 +509,11 @@ public class GumbPlayZ : MonoBehaviour
             {
                 StartCoroutine("Prou24");
             }
-            else if (kolkukazov == 25 && Dokje < skripta10.commandListZirafa.Count)
+            else if (kolkukazov == 25 && Dokje < skriptaTerminal.commandListZirafa.Count)
             {
                 StartCoroutine("Prou25");
             }
-            else if(kolkukazov==25&&Dokje== skripta10.commandListZirafa.Count) {
+            else if(kolkukazov==25&&Dokje== skriptaTerminal.commandListZirafa.Count) {
                 StartCoroutine("Prou26");
             }
         }
@@ -549,7 +549,7 @@ public class GumbPlayZ : MonoBehaviour
         // Short pause so the pose flag change above is in place before the first walk trigger is
         // set.
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         // One second is allowed for each right-walk trigger before the next action.
         yield return new WaitForSeconds(1);
         Napakarend.sortingOrder = 10;
@@ -567,9 +567,9 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -588,9 +588,9 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
@@ -620,16 +620,16 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -652,18 +652,18 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -684,20 +684,20 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -719,22 +719,22 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -755,24 +755,24 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -793,26 +793,26 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -833,26 +833,26 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         // Unlike the shorter runs, the right-facing sprite is already back in front here, so the
         // cleanup below does not raise it again.
@@ -877,32 +877,32 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -921,34 +921,34 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -967,36 +967,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -1017,36 +1017,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         // The upward sprite only stays in front during this run; it is dropped back to 0 in the
         // cleanup.
@@ -1073,36 +1073,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1134,36 +1134,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1198,36 +1198,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1242,7 +1242,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -1269,36 +1269,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1313,7 +1313,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1355,36 +1355,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1399,7 +1399,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1414,8 +1414,8 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -1443,36 +1443,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1487,7 +1487,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1502,11 +1502,11 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -1534,36 +1534,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1578,7 +1578,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1593,14 +1593,14 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -1628,36 +1628,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1672,7 +1672,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1687,17 +1687,17 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Napakarend.sortingOrder = 10;
         yield return new WaitForSeconds(3);
@@ -1726,36 +1726,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1770,7 +1770,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1785,17 +1785,17 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         // Order 6 for the girl versus 5 for the giraffe keeps her on top while they walk right
         // together.
@@ -1833,36 +1833,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1877,7 +1877,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -1892,17 +1892,17 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Zavezanarend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 6;
@@ -1912,8 +1912,8 @@ public class GumbPlayZ : MonoBehaviour
         TretjiL = false;
         yield return new WaitForSeconds(0.5f);
 
-        skripta4.ZirafaHodiD = true;
-        skripta.HodiLD = true;
+        skriptaZirafaDesno.ZirafaHodiD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
 
 
@@ -1944,36 +1944,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -1988,7 +1988,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -2003,17 +2003,17 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Zavezanarend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 6;
@@ -2024,11 +2024,11 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         // Steps 24 and 25 are each a joint right walk of the giraffe and the girl, 1 s apart.
-        skripta4.ZirafaHodiD = true;
-        skripta.HodiLD = true;
+        skriptaZirafaDesno.ZirafaHodiD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta4.ZirafaHodiD = true;
-        skripta.HodiLD = true;
+        skriptaZirafaDesno.ZirafaHodiD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Prevecrend.sortingOrder = 10;
         yield return new WaitForSeconds(4);
@@ -2058,36 +2058,36 @@ public class GumbPlayZ : MonoBehaviour
         NaprejHojarend.sortingOrder = 5;
         PrviL = false;
         yield return new WaitForSeconds(0.2f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         DrugiL = true;
         DolHojarend.sortingOrder = 5;
         PrviDol = false;
         yield return new WaitForSeconds(0.5f);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
-        skripta11.HojaDol = true;
+        skriptaDol.HojaDol = true;
         yield return new WaitForSeconds(2);
         NaprejHojarend.sortingOrder = 5;
         DolHojarend.sortingOrder = 0;
         DrugiL = false;
         yield return new WaitForSeconds(0.5f);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         Gorstojirend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 0;
@@ -2102,7 +2102,7 @@ public class GumbPlayZ : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
 
         NaprejHojarend.sortingOrder = 5;
-        skripta.HodiLD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
         NaprejHojarend.sortingOrder = 0;
         Gorstojirend.sortingOrder = 5;
@@ -2117,17 +2117,17 @@ public class GumbPlayZ : MonoBehaviour
 
         yield return new WaitForSeconds(0.5f);
 
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
-        skripta5.ZacniZirafaGor = true;
-        skripta1.startMovingGor = true;
+        skriptaZirafaGor.ZacniZirafaGor = true;
+        skriptaGor.startMovingGor = true;
         yield return new WaitForSeconds(2f);
         Zavezanarend.sortingOrder = 5;
         NaprejHojarend.sortingOrder = 6;
@@ -2137,11 +2137,11 @@ public class GumbPlayZ : MonoBehaviour
         TretjiL = false;
         yield return new WaitForSeconds(0.5f);
 
-        skripta4.ZirafaHodiD = true;
-        skripta.HodiLD = true;
+        skriptaZirafaDesno.ZirafaHodiD = true;
+        skriptaDesno.HodiLD = true;
         yield return new WaitForSeconds(1);
-        skripta4.ZirafaHodiD = true;
-        skripta.HodiLD = true;
+        skriptaZirafaDesno.ZirafaHodiD = true;
+        skriptaDesno.HodiLD = true;
         // The longer final wait leaves 2 s for the last joint walk before Update changes scene.
         yield return new WaitForSeconds(2);
         // Nothing is reset here, because Update loads scene 8 on the next frame.

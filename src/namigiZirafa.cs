@@ -74,7 +74,7 @@ public class namigiZirafa : MonoBehaviour
     SpriteRenderer NamigDo25rend;
     GameObject NamigDo25ref;
     GameObject TerminalRef;
-    TerminalHandlerZirafa skriptaT;
+    TerminalHandlerZirafa skriptaTerminal;
     GameObject GumbRef;
     GumbPlayZ skripta;
     int Dokje;
@@ -184,7 +184,7 @@ public class namigiZirafa : MonoBehaviour
         NamigDo25rend = NamigDo25ref.GetComponent<SpriteRenderer>();
 
         TerminalRef = GameObject.Find("terminalzirafa");
-        skriptaT = TerminalRef.GetComponent<TerminalHandlerZirafa>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandlerZirafa>();
 
         GumbRef = GameObject.Find("ProgramskiDel");
         skripta = GumbRef.GetComponent<GumbPlayZ>();
@@ -215,7 +215,7 @@ public class namigiZirafa : MonoBehaviour
         Debug.Log("uporabila sem namig");
         Debug.Log(st_namigov);
 
-        foreach (GameObject x in skriptaT.commandListZirafa)
+        foreach (GameObject x in skriptaTerminal.commandListZirafa)
         {
             Debug.Log(x);
         }
@@ -227,16 +227,16 @@ public class namigiZirafa : MonoBehaviour
         {
             // With no blocks, Dokje stays 0 and 0 < 0 fails below, so the hint is picked from the
             // first solution step instead.
-            if(skriptaT.commandListZirafa.Count == 0)
+            if(skriptaTerminal.commandListZirafa.Count == 0)
             {
                 alijeprou = false;
             }
             // Each block is expanded into one or more single steps and compared position by
             // position with skripta.pravilniUkazi. kolkukazov counts matched steps and Dokje is
             // one past the last block that fully matched.
-            for (int i = 0; i < skriptaT.commandListZirafa.Count; i++)
+            for (int i = 0; i < skriptaTerminal.commandListZirafa.Count; i++)
             {
-                if (skriptaT.commandListZirafa[i].name == "zirafa1")
+                if (skriptaTerminal.commandListZirafa[i].name == "zirafa1")
                 {
                     // The bounds check must come before the Add and the index, or
                     // pravilniUkazi[kolkukazov] would throw when the program is longer than the
@@ -263,7 +263,7 @@ public class namigiZirafa : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZirafa[i].name == "zirafa2")
+                else if (skriptaTerminal.commandListZirafa[i].name == "zirafa2")
                 {
                     // A zirafa2 block counts as two zirafa1 steps, so the solution list is
                     // compared in single steps. For example, with kolkukazov 3 it checks solution
@@ -293,7 +293,7 @@ public class namigiZirafa : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZirafa[i].name == "zirafa3")
+                else if (skriptaTerminal.commandListZirafa[i].name == "zirafa3")
                 {
                     // A zirafa3 block expands to five zirafa1 steps and needs five free solution
                     // slots. With kolkukazov 22 and a 25-step solution, 27 > 25 fails, so the
@@ -340,7 +340,7 @@ public class namigiZirafa : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZirafa[i].name == "zirafa4")
+                else if (skriptaTerminal.commandListZirafa[i].name == "zirafa4")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -359,7 +359,7 @@ public class namigiZirafa : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZirafa[i].name == "zirafa5")
+                else if (skriptaTerminal.commandListZirafa[i].name == "zirafa5")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -378,7 +378,7 @@ public class namigiZirafa : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZirafa[i].name == "zirafa6")
+                else if (skriptaTerminal.commandListZirafa[i].name == "zirafa6")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -399,7 +399,7 @@ public class namigiZirafa : MonoBehaviour
                 }
                 // Ends the while loop after the last block whatever the outcome; a break above
                 // skips this, but the break path has already cleared alijeprou.
-                if(i == skriptaT.commandListZirafa.Count - 1)
+                if(i == skriptaTerminal.commandListZirafa.Count - 1)
                 {
                     alijeprou = false;
                 }
@@ -417,7 +417,7 @@ public class namigiZirafa : MonoBehaviour
         // Dokje below the block count means some block failed or did not fit, so the hint marks
         // the position of the first wrong block. Only positions 0 to 25 have a sprite; a larger
         // Dokje shows nothing.
-        if (Dokje < skriptaT.commandListZirafa.Count)
+        if (Dokje < skriptaTerminal.commandListZirafa.Count)
         {
             if (Dokje == 0)
             {
