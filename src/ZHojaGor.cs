@@ -40,13 +40,13 @@ public class ZHojaGor : MonoBehaviour
 		{
 			// Until the button is pressed, it is held at (-3.66, -1.76) each frame.
 			currentX = -3.66f;
-			currentY = 0.015f - 1.775f;
+			currentY = -1.76f;
 			transform.position = new Vector2(currentX, currentY);
 		}
 		if (skripta.PrviGor == true)
 		{
 			currentX = -3.66f;
-			currentY = 0.015f - 1.775f;
+			currentY = -1.76f;
 			transform.position = new Vector2(currentX, currentY);
 		}
 			
@@ -54,7 +54,7 @@ public class ZHojaGor : MonoBehaviour
 		if (skripta.DrugiGor == true)
 		{
 			currentX = -2.64f;
-			currentY = 0.015f - 1.775f;
+			currentY = -1.76f;
 			alipremikY = currentY;
 			transform.position = new Vector2(currentX, currentY);
 		}

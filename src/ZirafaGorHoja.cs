@@ -39,14 +39,14 @@ public class ZirafaGorHoja : MonoBehaviour
 		if (skripta.PritisnjenGumb == false)
 		{
 			currentX = -3.35f;
-			currentY = 0.64f - 1.54f;
+			currentY = -0.9f;
 			transform.position = new Vector2(currentX, currentY);
 		}
 		// While Zirafa1Gor is true the position is reset each frame, which undoes any walk.
 		if (skripta.Zirafa1Gor == true)
 		{
 			currentX = -3.35f;
-			currentY = 0.64f - 1.54f;
+			currentY = -0.9f;
 			transform.position = new Vector2(currentX, currentY);
 		}
 

@@ -38,14 +38,14 @@ public class ZirafaHojaDesno : MonoBehaviour
 		if(skripta.PritisnjenGumb == false)
 		{
 			currentX = -4.35f;
-			currentY = 0.3f - 0.81f;
+			currentY = -0.51f;
 			transform.position = new Vector2(currentX, currentY);
 		}
 		// Zirafa1Desno sets the first start point, (-4.35, -0.51).
 		if((skripta.Zirafa1Desno == true))
 		{		
 			currentX = -4.35f;
-			currentY = 0.3f - 0.81f;
+			currentY = -0.51f;
 			transform.position = new Vector2(currentX, currentY);
 		}
 		
