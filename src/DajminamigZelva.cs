@@ -99,7 +99,7 @@ public class DajminamigZelva : MonoBehaviour
     GameObject NamigDo25ref;
 
     GameObject TerminalRef;
-    TerminalHandlerZelva skriptaT;
+    TerminalHandlerZelva skriptaTerminal;
 
     GameObject GumbRef;
     GumbPlayZelva skripta;
@@ -209,7 +209,7 @@ public class DajminamigZelva : MonoBehaviour
         NamigDo25rend = NamigDo25ref.GetComponent<SpriteRenderer>();
 
         TerminalRef = GameObject.Find("terminalzelva");
-        skriptaT = TerminalRef.GetComponent<TerminalHandlerZelva>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandlerZelva>();
 
         GumbRef = GameObject.Find("ProgramskiDel");
         skripta = GumbRef.GetComponent<GumbPlayZelva>();
@@ -240,7 +240,7 @@ public class DajminamigZelva : MonoBehaviour
         Debug.Log("uporabila sem namig");
         Debug.Log(st_namigov);
 
-        foreach (var x in skriptaT.commandListZelva)
+        foreach (var x in skriptaTerminal.commandListZelva)
         {
             Debug.Log(x);
             
@@ -248,14 +248,14 @@ public class DajminamigZelva : MonoBehaviour
 
         while (alijeprou == true)
         {
-            if (skriptaT.commandListZelva.Count == 0)
+            if (skriptaTerminal.commandListZelva.Count == 0)
             {
                 alijeprou = false;
             }
 
-            for (int i = 0; i < skriptaT.commandListZelva.Count; i++)
+            for (int i = 0; i < skriptaTerminal.commandListZelva.Count; i++)
             {
-                if (skriptaT.commandListZelva[i].name == "zelva1")
+                if (skriptaTerminal.commandListZelva[i].name == "zelva1")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -275,7 +275,7 @@ public class DajminamigZelva : MonoBehaviour
                     }
 
                 }
-                else if (skriptaT.commandListZelva[i].name == "zelva2")
+                else if (skriptaTerminal.commandListZelva[i].name == "zelva2")
                 {
                     if (kolkukazov + 2 <= skripta.pravilniUkazi.Count)
                     {
@@ -304,7 +304,7 @@ public class DajminamigZelva : MonoBehaviour
                     }
 
                 }
-                else if (skriptaT.commandListZelva[i].name == "zelva3")
+                else if (skriptaTerminal.commandListZelva[i].name == "zelva3")
                 {
                     if (kolkukazov + 5 <= skripta.pravilniUkazi.Count)
                     {
@@ -354,7 +354,7 @@ public class DajminamigZelva : MonoBehaviour
                     }
 
                 }
-                else if (skriptaT.commandListZelva[i].name == "zelva4") //desno
+                else if (skriptaTerminal.commandListZelva[i].name == "zelva4") //desno
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -373,7 +373,7 @@ public class DajminamigZelva : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZelva[i].name == "zelva5") //levo
+                else if (skriptaTerminal.commandListZelva[i].name == "zelva5") //levo
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -392,7 +392,7 @@ public class DajminamigZelva : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZelva[i].name == "zelva6") //zelva
+                else if (skriptaTerminal.commandListZelva[i].name == "zelva6") //zelva
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -411,7 +411,7 @@ public class DajminamigZelva : MonoBehaviour
                         break;
                     }
                 }
-                else if (skriptaT.commandListZelva[i].name == "zelva7") //skok
+                else if (skriptaTerminal.commandListZelva[i].name == "zelva7") //skok
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -432,7 +432,7 @@ public class DajminamigZelva : MonoBehaviour
 
                 }
 
-                if (i == skriptaT.commandListZelva.Count - 1)
+                if (i == skriptaTerminal.commandListZelva.Count - 1)
                 {
                     alijeprou = false;
                 }
@@ -448,7 +448,7 @@ public class DajminamigZelva : MonoBehaviour
 
 
 
-        if (Dokje < skriptaT.commandListZelva.Count)
+        if (Dokje < skriptaTerminal.commandListZelva.Count)
         {
             if (Dokje == 0)
             {

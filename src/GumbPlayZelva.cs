@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public class GumbPlayZelva : MonoBehaviour
 {
@@ -79,7 +80,7 @@ public class GumbPlayZelva : MonoBehaviour
     private GameObject navodila;
     private NavodilaHandler kodaNavodila;
     private GameObject TerminalRef;
-    private TerminalHandlerZelva skripta10;
+    private TerminalHandlerZelva skriptaTerminal;
     private SpriteRenderer Zlatarend;
     private GameObject Zlataref;
     private SpriteRenderer Srebrnarend;
@@ -98,7 +99,7 @@ public class GumbPlayZelva : MonoBehaviour
         // GameObject.Find matches the exact name and finds only active objects. A missing or
         // inactive object gives null, and the GetComponent call after it throws.
         TerminalRef = GameObject.Find("terminalzelva");
-        skripta10 = TerminalRef.GetComponent<TerminalHandlerZelva>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandlerZelva>();
 
         DesnoinSkokRef = GameObject.Find("DesnoHojaPunca");
         skriptaDesno = DesnoinSkokRef.GetComponent<ZelvaHojaDesnoInSkok>();
@@ -110,44 +111,42 @@ public class GumbPlayZelva : MonoBehaviour
         skriptaLevo = LevoRef.GetComponent<ZelvaHojaLevo>();
 
         predolgref = GameObject.Find("predolg");
-        // The as cast gives null when the object's Renderer is not a SpriteRenderer, so every
-        // object looked up this way needs one.
-        predolgrend = predolgref.GetComponent<Renderer>() as SpriteRenderer;
+        predolgrend = predolgref.GetComponent<SpriteRenderer>();
 
         // These are the same objects as DesnoinSkokRef, GorRef and LevoRef above, looked up again
         // for their renderers.
         DesnoHojaref = GameObject.Find("DesnoHojaPunca");
-        DesnoHojarend = DesnoHojaref.GetComponent<Renderer>() as SpriteRenderer;
+        DesnoHojarend = DesnoHojaref.GetComponent<SpriteRenderer>();
 
         LevoHojaref = GameObject.Find("puncaLevo");
-        LevoHojarend = LevoHojaref.GetComponent<Renderer>() as SpriteRenderer;
+        LevoHojarend = LevoHojaref.GetComponent<SpriteRenderer>();
 
         Gorref = GameObject.Find("PuncaGorHoja");
-        Gorrend = Gorref.GetComponent<Renderer>() as SpriteRenderer;
+        Gorrend = Gorref.GetComponent<SpriteRenderer>();
 
         Napakaref = GameObject.Find("napaka_zelva");
-        Napakarend = Napakaref.GetComponent<Renderer>() as SpriteRenderer;
+        Napakarend = Napakaref.GetComponent<SpriteRenderer>();
 
         NarobeZref = GameObject.Find("ZelvaN");
-        NarobeZrend = NarobeZref.GetComponent<Renderer>() as SpriteRenderer;
+        NarobeZrend = NarobeZref.GetComponent<SpriteRenderer>();
 
         ProuZref = GameObject.Find("ZelvaP");
-        ProuZrend = ProuZref.GetComponent<Renderer>() as SpriteRenderer;
+        ProuZrend = ProuZref.GetComponent<SpriteRenderer>();
 
         HvalaZref = GameObject.Find("hvala_zelva");
-        HvalaZrend = HvalaZref.GetComponent<Renderer>() as SpriteRenderer;
+        HvalaZrend = HvalaZref.GetComponent<SpriteRenderer>();
 
         Zlataref = GameObject.Find("zelva_toc_zlat");
-        Zlatarend = Zlataref.GetComponent<Renderer>() as SpriteRenderer;
+        Zlatarend = Zlataref.GetComponent<SpriteRenderer>();
 
         Srebrnaref = GameObject.Find("zelva_toc_sreb");
-        Srebrnarend = Srebrnaref.GetComponent<Renderer>() as SpriteRenderer;
+        Srebrnarend = Srebrnaref.GetComponent<SpriteRenderer>();
 
         Bronastaref = GameObject.Find("zelva_toc_bron");
-        Bronastarend = Bronastaref.GetComponent<Renderer>() as SpriteRenderer;
+        Bronastarend = Bronastaref.GetComponent<SpriteRenderer>();
 
         Zelenaref = GameObject.Find("namig_to_much");
-        Zelenarend = Zelenaref.GetComponent<Renderer>() as SpriteRenderer;
+        Zelenarend = Zelenaref.GetComponent<SpriteRenderer>();
 
         NamigiRef = GameObject.Find("NamigiZelva");
         skriptaNamigi = NamigiRef.GetComponent<DajminamigZelva>();
@@ -217,11 +216,11 @@ public class GumbPlayZelva : MonoBehaviour
         // Tocke.Nazaj picks build index 13 over build index 1.
         if (kamzdej == true && Tocke.Nazaj == false)
         {
-            UnityEngine.SceneManagement.SceneManager.LoadScene(1);
+            SceneManager.LoadScene(1);
         }
         else if (kamzdej == true && Tocke.Nazaj == true)
         {
-            UnityEngine.SceneManagement.SceneManager.LoadScene(13);
+            SceneManager.LoadScene(13);
         }
         // The medal depends only on skriptaNamigi.st_namigov. Up to 1 hint gives 3 points, 2 to 3
         // hints give 2, 4 to 6 hints give 1, and 7 or more give no points and end in Zelena.
@@ -304,7 +303,7 @@ public class GumbPlayZelva : MonoBehaviour
         Zelenarend.sortingOrder = 30;
 
         yield return new WaitForSeconds(5.0f);
-        UnityEngine.SceneManagement.SceneManager.LoadScene(12);
+        SceneManager.LoadScene(12);
     }
     /// <summary>
     /// Unity calls this when the object's collider is clicked. Checking and clearing
@@ -335,9 +334,9 @@ public class GumbPlayZelva : MonoBehaviour
             PritisnjenGumb = true;
             // Rebuilt on each press so its indices line up with pravilniUkazi from 0.
             pretvorjeniUkazi = new List<string>();
-            foreach (GameObject i in skripta10.commandListZelva)
+            foreach (GameObject ukaz in skriptaTerminal.commandListZelva)
             {
-                Debug.Log(i);
+                Debug.Log(ukaz);
             }
             // The body runs once. Every path through the for loop leaves alijeprou false: on a
             // mismatch, at the last index, or at once for an empty list.
@@ -345,7 +344,7 @@ public class GumbPlayZelva : MonoBehaviour
             {
                 // With no blocks the for loop does not run, kolkukazov stays 0, and DoNic shows
                 // the error.
-                if(skripta10.commandListZelva.Count == 0)
+                if(skriptaTerminal.commandListZelva.Count == 0)
                 {
                     alijeprou = false;
                 }
@@ -355,13 +354,13 @@ public class GumbPlayZelva : MonoBehaviour
                 // pretvorjeniUkazi.Count equals kolkukazov, so the entries a block appends sit at
                 // kolkukazov, kolkukazov + 1 and so on, lined up with the same indices in
                 // pravilniUkazi.
-                for (int o = 0; o < skripta10.commandListZelva.Count; o++)
+                for (int i = 0; i < skriptaTerminal.commandListZelva.Count; i++)
                 {
 
                     // Blocks are matched by GameObject.name, so placed blocks must be named
                     // exactly zelva1 to zelva7. A block with any other name matches no branch and
                     // adds no step.
-                    if (skripta10.commandListZelva[o].name == "zelva1")
+                    if (skriptaTerminal.commandListZelva[i].name == "zelva1")
                     {
                         // The bound keeps every index below pravilniUkazi.Count, which is 25. A
                         // block that would reach past the last step adds nothing and does not move
@@ -377,7 +376,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 1;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -385,7 +384,7 @@ public class GumbPlayZelva : MonoBehaviour
                             break;
                         }
                    }
-                    else if (skripta10.commandListZelva[o].name == "zelva2")
+                    else if (skriptaTerminal.commandListZelva[i].name == "zelva2")
                     {
                         // zelva2 stands for two zelva1 steps, and the block counts only if both
                         // match. Example: starting from 0, a first zelva2 covers indices 0 and 1
@@ -406,7 +405,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 2;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -414,7 +413,7 @@ public class GumbPlayZelva : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListZelva[o].name == "zelva3")
+                    else if (skriptaTerminal.commandListZelva[i].name == "zelva3")
                     {
                         // zelva3 stands for five zelva1 steps and, like zelva2, moves kolkukazov
                         // only when all five match. Placed first, it fails at index 3 (zelva5), so
@@ -452,7 +451,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 5;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -460,7 +459,7 @@ public class GumbPlayZelva : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListZelva[o].name == "zelva4")
+                    else if (skriptaTerminal.commandListZelva[i].name == "zelva4")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -471,7 +470,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 1;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -479,7 +478,7 @@ public class GumbPlayZelva : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListZelva[o].name == "zelva5")
+                    else if (skriptaTerminal.commandListZelva[i].name == "zelva5")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -490,7 +489,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 1;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -498,7 +497,7 @@ public class GumbPlayZelva : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListZelva[o].name == "zelva6")
+                    else if (skriptaTerminal.commandListZelva[i].name == "zelva6")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -509,7 +508,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 1;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -517,7 +516,7 @@ public class GumbPlayZelva : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListZelva[o].name == "zelva7")
+                    else if (skriptaTerminal.commandListZelva[i].name == "zelva7")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -528,7 +527,7 @@ public class GumbPlayZelva : MonoBehaviour
                                 break;
                             }
                             kolkukazov += 1;
-                            Dokje = o + 1;
+                            Dokje = i + 1;
                         }
                         else
                         {
@@ -538,7 +537,7 @@ public class GumbPlayZelva : MonoBehaviour
                     }
                     // Ends the while loop after the last block. A break on mismatch skips this
                     // line but has already cleared alijeprou.
-                    if (o == skripta10.commandListZelva.Count - 1)
+                    if (i == skriptaTerminal.commandListZelva.Count - 1)
                     {
                         alijeprou = false;
                     }
@@ -651,11 +650,11 @@ public class GumbPlayZelva : MonoBehaviour
             {
                 StartCoroutine("Do_24");
             }
-            else if (kolkukazov == 25 && Dokje < skripta10.commandListZelva.Count)
+            else if (kolkukazov == 25 && Dokje < skriptaTerminal.commandListZelva.Count)
             {
                 StartCoroutine("Do_25");
             }
-            else if (kolkukazov == 25 && Dokje == skripta10.commandListZelva.Count)
+            else if (kolkukazov == 25 && Dokje == skriptaTerminal.commandListZelva.Count)
             {
                 StartCoroutine("Do_26");
             }

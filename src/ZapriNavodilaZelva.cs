@@ -2,14 +2,14 @@ using UnityEngine;
 
 public class ZapriNavodilaZelva : MonoBehaviour
 {
-    private SpriteRenderer rend1;
-    private GameObject Znavodref;
+    private SpriteRenderer Navodilorend;
+    private GameObject Navodiloref;
 
     // Start is called before the first frame update
     void Start()
     {
-        Znavodref = GameObject.Find("navodila_zelva");
-        rend1 = Znavodref.GetComponent<SpriteRenderer>();
+        Navodiloref = GameObject.Find("navodila_zelva");
+        Navodilorend = Navodiloref.GetComponent<SpriteRenderer>();
     }
 
     // Update is called once per frame
@@ -24,6 +24,6 @@ public class ZapriNavodilaZelva : MonoBehaviour
     /// </summary>
     void OnMouseDown()
     {
-        rend1.sortingOrder = 0;
+        Navodilorend.sortingOrder = 0;
     }
 }
