@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -6,7 +5,7 @@ using UnityEngine.EventSystems;
 
 	// Start is called before the first frame update
 	private Vector2 startPosition;
-	public Boolean isTouchingTerminal;
+	public bool isTouchingTerminal;
 	private GameObject ozadjeRef;
 	private GameObject terminalRef;
 	GameObject instance;
