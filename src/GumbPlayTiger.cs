@@ -97,7 +97,7 @@ public class GumbPlayTiger : MonoBehaviour
     /// Supplies commandListTiger, the player's stacked command objects, in the order they are
     /// checked.
     /// </summary>
-    TerminalHandlerTiger skripta10;
+    TerminalHandlerTiger skriptaTerminal;
     /// <summary>
     /// The medal and notice sprites that the hint count chooses between. The coroutines raise them
     /// to 300.
@@ -132,7 +132,7 @@ public class GumbPlayTiger : MonoBehaviour
         Hvalarend = Hvalaref.GetComponent<SpriteRenderer>();
 
         TerminalRef = GameObject.Find("terminaltiger");
-        skripta10 = TerminalRef.GetComponent<TerminalHandlerTiger>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandlerTiger>();
 
         LevoinPocepRef = GameObject.Find("PuncaHodiLevo");
         skriptaLevo = LevoinPocepRef.GetComponent<TigerLevoHoja>();
@@ -306,7 +306,7 @@ public class GumbPlayTiger : MonoBehaviour
             // pravilniUkazi[k] from the first command.
             pretvorjeniUkazi = new List<string>();
 
-            foreach (GameObject x in skripta10.commandListTiger)
+            foreach (GameObject x in skriptaTerminal.commandListTiger)
             {
                 Debug.Log(x);
             }
@@ -319,18 +319,18 @@ public class GumbPlayTiger : MonoBehaviour
             {
                 // Empty list: alijeprou is cleared here and the for loop below does not run.
                 // kolkukazov stays 0, so DoNic plays the napaka notice.
-                if (skripta10.commandListTiger.Count == 0)
+                if (skriptaTerminal.commandListTiger.Count == 0)
                 {
                     alijeprou = false;
                 }
                 // The player's list is walked in order. Each command is expanded and compared
                 // against the route starting at kolkukazov.
-                for (var i = 0; i < skripta10.commandListTiger.Count; i++)
+                for (var i = 0; i < skriptaTerminal.commandListTiger.Count; i++)
                 {
                     // Commands are told apart by GameObject name only. A command whose name
                     // matches none of the branches is passed over: nothing is appended, kolkukazov
                     // and Dokje stay where they were, and the loop moves on to the next command.
-                    if (skripta10.commandListTiger[i].name == "tiger1")
+                    if (skriptaTerminal.commandListTiger[i].name == "tiger1")
                     {
                         // The bound is checked before anything is appended, so index kolkukazov
                         // exists in pravilniUkazi when the comparison below reads it. With
@@ -364,7 +364,7 @@ public class GumbPlayTiger : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListTiger[i].name == "tiger2")
+                    else if (skriptaTerminal.commandListTiger[i].name == "tiger2")
                     {
                         // A tiger2 stands for two tiger1 and is checked as a pair. It needs two
                         // free route entries, and it counts for both or for neither.
@@ -395,7 +395,7 @@ public class GumbPlayTiger : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListTiger[i].name == "tiger3")
+                    else if (skriptaTerminal.commandListTiger[i].name == "tiger3")
                     {
                         // A tiger3 stands for five tiger1 and is checked as one block. It needs
                         // five free route entries: with 26 matched, 26 + 5 = 31 > 30, so it is
@@ -446,7 +446,7 @@ public class GumbPlayTiger : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListTiger[i].name == "tiger4")
+                    else if (skriptaTerminal.commandListTiger[i].name == "tiger4")
                     {
                         // tiger4, tiger5, tiger6 and tiger7 each stand for one route entry of the
                         // same name and follow the same one-entry pattern as tiger1. Only tiger1
@@ -468,7 +468,7 @@ public class GumbPlayTiger : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListTiger[i].name == "tiger5")
+                    else if (skriptaTerminal.commandListTiger[i].name == "tiger5")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -487,7 +487,7 @@ public class GumbPlayTiger : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListTiger[i].name == "tiger6")
+                    else if (skriptaTerminal.commandListTiger[i].name == "tiger6")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -506,7 +506,7 @@ public class GumbPlayTiger : MonoBehaviour
                             break;
                         }
                     }
-                    else if (skripta10.commandListTiger[i].name == "tiger7")
+                    else if (skriptaTerminal.commandListTiger[i].name == "tiger7")
                     {
                         if (kolkukazov + 1 <= pravilniUkazi.Count)
                         {
@@ -529,7 +529,7 @@ public class GumbPlayTiger : MonoBehaviour
                     // out early. Without it, the while loop would walk the list again from index
                     // 0. It would keep appending to pretvorjeniUkazi and advancing kolkukazov past
                     // the first pass.
-                    if (i == skripta10.commandListTiger.Count - 1)
+                    if (i == skriptaTerminal.commandListTiger.Count - 1)
                     {
                         alijeprou = false;
                     }
@@ -663,11 +663,11 @@ public class GumbPlayTiger : MonoBehaviour
             {
                 StartCoroutine("Do_29");
             }
-            else if (kolkukazov == 30 && Dokje < skripta10.commandListTiger.Count)
+            else if (kolkukazov == 30 && Dokje < skriptaTerminal.commandListTiger.Count)
             {
                 StartCoroutine("Do_30");
             }
-            else if (kolkukazov == 30 && Dokje == skripta10.commandListTiger.Count)
+            else if (kolkukazov == 30 && Dokje == skriptaTerminal.commandListTiger.Count)
             {
                 StartCoroutine("Do_31");
             }

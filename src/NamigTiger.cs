@@ -6,7 +6,7 @@ using UnityEngine;
 
 /// <summary>
 /// This is the hint button for the tiger puzzle. A click compares the player's command blocks in
-/// skripta10.commandListTiger with the solution in skripta.pravilniUkazi. It then briefly shows
+/// skriptaTerminal.commandListTiger with the solution in skripta.pravilniUkazi. It then briefly shows
 /// either the position of the first wrong block or the next command the player should add.
 /// </summary>
 public class NamigTiger : MonoBehaviour
@@ -114,7 +114,7 @@ public class NamigTiger : MonoBehaviour
 
 
     private GameObject TerminalRef;
-    private TerminalHandlerTiger skripta10;
+    private TerminalHandlerTiger skriptaTerminal;
 
     private GameObject GumbRef;
     private GumbPlayTiger skripta;
@@ -266,7 +266,7 @@ public class NamigTiger : MonoBehaviour
 
 
         TerminalRef = GameObject.Find("terminaltiger");
-        skripta10 = TerminalRef.GetComponent<TerminalHandlerTiger>();
+        skriptaTerminal = TerminalRef.GetComponent<TerminalHandlerTiger>();
 
 
         GumbRef = GameObject.Find("ProgramskiDel");
@@ -304,7 +304,7 @@ public class NamigTiger : MonoBehaviour
         Debug.Log("uporabila sem namig");
         Debug.Log(st_namigov);
         // Only the block names are written to the log; nothing else reads them here.
-        foreach (GameObject userCommand in skripta10.commandListTiger)
+        foreach (GameObject userCommand in skriptaTerminal.commandListTiger)
         {
             Debug.Log(userCommand);
         }
@@ -315,7 +315,7 @@ public class NamigTiger : MonoBehaviour
         {
             // An empty list gives Dokje = 0 and kolkukazov = 0. The next branch needs Dokje to be
             // less than a count of 0, which fails, so the hint comes from the first solution step.
-            if (skripta10.commandListTiger.Count == 0)
+            if (skriptaTerminal.commandListTiger.Count == 0)
             {
                 alijeprou = false;
             }
@@ -324,9 +324,9 @@ public class NamigTiger : MonoBehaviour
             // Dokje counts the blocks matched so far. Example: blocks tiger3, tiger4 against a
             // solution that begins with five tiger1 and then tiger4 give six steps, kolkukazov = 6
             // and Dokje = 2.
-            for (int i = 0; i < skripta10.commandListTiger.Count; i++)
+            for (int i = 0; i < skriptaTerminal.commandListTiger.Count; i++)
             {
-                if (skripta10.commandListTiger[i].name == "tiger1")
+                if (skriptaTerminal.commandListTiger[i].name == "tiger1")
                 {
                     // A block is compared only if all of its steps fit in the remaining solution.
                     // Otherwise alijeprou is cleared and the counters stay where they were.
@@ -352,7 +352,7 @@ public class NamigTiger : MonoBehaviour
                         break;
                     }
                 }
-                else if (skripta10.commandListTiger[i].name == "tiger2")
+                else if (skriptaTerminal.commandListTiger[i].name == "tiger2")
                 {
                     // tiger2 counts as two tiger1 steps, so it needs two free slots in the
                     // solution.
@@ -383,7 +383,7 @@ public class NamigTiger : MonoBehaviour
                         break;
                     }
                 }
-                else if (skripta10.commandListTiger[i].name == "tiger3")
+                else if (skriptaTerminal.commandListTiger[i].name == "tiger3")
                 {
                     // tiger3 counts as five tiger1 steps. It matches only if the next five
                     // solution entries are all tiger1.
@@ -434,7 +434,7 @@ public class NamigTiger : MonoBehaviour
                         break;
                     }
                 }
-                else if (skripta10.commandListTiger[i].name == "tiger4")
+                else if (skriptaTerminal.commandListTiger[i].name == "tiger4")
                 {
                     // tiger4 through tiger7 each stand for one step of the same name.
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
@@ -456,7 +456,7 @@ public class NamigTiger : MonoBehaviour
                         break;
                     }
                 }
-                else if (skripta10.commandListTiger[i].name == "tiger5")
+                else if (skriptaTerminal.commandListTiger[i].name == "tiger5")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -477,7 +477,7 @@ public class NamigTiger : MonoBehaviour
                         break;
                     }
                 }
-                else if (skripta10.commandListTiger[i].name == "tiger6")
+                else if (skriptaTerminal.commandListTiger[i].name == "tiger6")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -498,7 +498,7 @@ public class NamigTiger : MonoBehaviour
                         break;
                     }
                 }
-                else if (skripta10.commandListTiger[i].name == "tiger7")
+                else if (skriptaTerminal.commandListTiger[i].name == "tiger7")
                 {
                     if (kolkukazov + 1 <= skripta.pravilniUkazi.Count)
                     {
@@ -520,7 +520,7 @@ public class NamigTiger : MonoBehaviour
                     }
                 }
                 // This is the normal end of the pass when no block broke out early.
-                if (i == skripta10.commandListTiger.Count - 1)
+                if (i == skriptaTerminal.commandListTiger.Count - 1)
                 {
                     alijeprou = false;
                 }
@@ -534,7 +534,7 @@ public class NamigTiger : MonoBehaviour
         // When Dokje is less than the block count, some block did not match. Dokje is its index,
         // and the hint marks that position. Only positions 0 to 30 have a hint sprite, so a larger
         // Dokje shows nothing.
-        if (Dokje < skripta10.commandListTiger.Count)
+        if (Dokje < skriptaTerminal.commandListTiger.Count)
         {
 
             // Each branch starts a coroutine by its string name. Renaming a NamigDo method without

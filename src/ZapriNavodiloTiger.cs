@@ -2,16 +2,16 @@ using UnityEngine;
 
 public class ZapriNavodiloTiger : MonoBehaviour
 {
-    private SpriteRenderer rend1;
-    private GameObject Znavodref;
+    private SpriteRenderer Navodilarend;
+    private GameObject Navodilaref;
 
 
     // Start is called before the first frame update
     void Start()
     {
 
-        Znavodref = GameObject.Find("navodila_tiger");
-        rend1 = Znavodref.GetComponent<SpriteRenderer>();
+        Navodilaref = GameObject.Find("navodila_tiger");
+        Navodilarend = Navodilaref.GetComponent<SpriteRenderer>();
     }
 
     // Update is called once per frame
@@ -25,7 +25,7 @@ public class ZapriNavodiloTiger : MonoBehaviour
     /// </summary>
     void OnMouseDown()
     {
-        rend1.sortingOrder = 0;
+        Navodilarend.sortingOrder = 0;
 
 
     }
