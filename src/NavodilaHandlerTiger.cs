@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Debug = UnityEngine.Debug;
 
 
 public class NavodilaHandlerTiger : MonoBehaviour
@@ -41,7 +40,6 @@ public class NavodilaHandlerTiger : MonoBehaviour
         GameObject navodilo = SeznamNavodil[stevilkaNavodila];
         navodilo.SetActive(true);
         // The shown entry must carry a SpriteRenderer, or reading its bounds throws.
-        SpriteRenderer sprite = navodilo.GetComponent<SpriteRenderer>();
-        Debug.Log(sprite.bounds.size.x);
+        Debug.Log(navodilo.GetComponent<SpriteRenderer>().bounds.size.x);
     }
 }

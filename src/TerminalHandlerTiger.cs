@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -8,7 +7,7 @@ public class TerminalHandlerTiger : MonoBehaviour
 {
     public List<GameObject> commandListTiger;
     GameObject instance;
-    public Boolean isTouchingTerminalTiger;
+    public bool isTouchingTerminalTiger;
     private SpriteRenderer Predolgrend;
     private GameObject Predolgref;
     // Start is called before the first frame update
