@@ -33,7 +33,7 @@ public class zobna1 : MonoBehaviour
     }
     private void OnMouseDown()
     {
-        //ta skriptaMajca se pokliče, ko se pritisne na gumb
+        //ta skripta se pokliče, ko se pritisne na gumb
 
 		if(skriptaCevlji.check_cevli==true)
 			SceneManager.LoadScene("umivanjezob");
