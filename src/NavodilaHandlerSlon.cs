@@ -36,10 +36,10 @@ public class NavodilaHandlerSlon : MonoBehaviour
         Init();
      
         // The index must be in range of SeznamNavodil, or the array access throws.
-        var gob = SeznamNavodil[stevilkaNavodila];
-        gob.SetActive(true);
+        var navodilo = SeznamNavodil[stevilkaNavodila];
+        navodilo.SetActive(true);
 
-        Debug.Log(gob.GetComponent<SpriteRenderer>().bounds.size.x);
+        Debug.Log(navodilo.GetComponent<SpriteRenderer>().bounds.size.x);
 
     }
 }
