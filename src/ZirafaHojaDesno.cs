@@ -42,7 +42,7 @@ public class ZirafaHojaDesno : MonoBehaviour
 			transform.position = new Vector2(currentX, currentY);
 		}
 		// Zirafa1Desno sets the first start point, (-4.35, -0.51).
-		if((skripta.Zirafa1Desno == true))
+		if(skripta.Zirafa1Desno == true)
 		{		
 			currentX = -4.35f;
 			currentY = -0.51f;
